@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace ZenvaZo.Tests
+{
+    /// <summary>
+    /// The forms load their files from Application.StartupPath, which under the test host is the
+    /// host's own folder: copy the program's run-time folders there, as an install would.
+    /// </summary>
+    static class ProgramFolder
+    {
+        public static void Prepare()
+        {
+            foreach (string folder in new[] { "images", "AlbumPreview" })
+            {
+                string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder);
+                if (!Directory.Exists(from))
+                    continue;
+                foreach (string file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
+                {
+                    string to = Path.Combine(Application.StartupPath, folder, file.Substring(from.Length + 1));
+                    Directory.CreateDirectory(Path.GetDirectoryName(to));
+                    File.Copy(file, to, true);
+                }
+            }
+        }
+    }
+}
