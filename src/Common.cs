@@ -1,6 +1,10 @@
 using System;
+using System.Data;
+using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
+using System.Text;
+using System.Windows.Forms;
 
 namespace ZenvaZo
 {
@@ -40,6 +44,155 @@ namespace ZenvaZo
         public static Bitmap BIBmp = null;
         public static Bitmap BCBmp = null;
         public static Bitmap PrevImageBmp = null;
+        #endregion
+
+        #region Local Database
+        /// <summary>
+        /// One lock for the local database, shared by the form and the upload threads.
+        /// </summary>
+        private static readonly object DbLocker = new object();
+        private static readonly object LogLocker = new object();
+
+        /// <summary>
+        /// Opens the local database named by the LocalDatabase setting under AppDir. A missing
+        /// database is created from LocalDb.sql, with Config's folderpath (and the ServerDownload
+        /// folder the downloaded albums go to) under AppDir.
+        /// </summary>
+        private static OleDbConnection OpenLocal()
+        {
+            string dbFile = AppDir.FullName + "\\" + Properties.Settings.Default.LocalDatabase;
+            bool create = !File.Exists(dbFile);
+            OleDbConnection con = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbFile);
+            con.Open();
+            if (create)
+            {
+                foreach (string statement in File.ReadAllText(AppDir.FullName + "\\LocalDb.sql").Split(';'))
+                {
+                    if (statement.Trim().Length > 0)
+                        Execute(con, statement);
+                }
+                string folderpath = AppDir.FullName + "\\Albums\\";
+                Execute(con, "UPDATE Config SET folderpath = ?", folderpath);
+                Directory.CreateDirectory(folderpath + "ServerDownload");
+            }
+            return con;
+        }
+
+        private static int Execute(OleDbConnection con, string strSQL, params object[] values)
+        {
+            using (OleDbCommand cmd = Command(con, strSQL, values))
+                return cmd.ExecuteNonQuery();
+        }
+
+        private static OleDbCommand Command(OleDbConnection con, string strSQL, object[] values)
+        {
+            OleDbCommand cmd = new OleDbCommand(strSQL, con);
+            foreach (object value in values)
+                cmd.Parameters.AddWithValue("?", value);
+            return cmd;
+        }
+
+        /// <summary>
+        /// The rows of a query; an empty table when there are none. Values, if any, fill the
+        /// query's ? marks in order.
+        /// </summary>
+        public DataTable getDataTableLocal(string strSQL, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            lock (DbLocker)
+            {
+                using (OleDbConnection con = OpenLocal())
+                using (OleDbCommand cmd = Command(con, strSQL, values))
+                using (OleDbDataAdapter da = new OleDbDataAdapter(cmd))
+                {
+                    da.Fill(dt);
+                }
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// The first column of the first row as text; "" when there is no row.
+        /// </summary>
+        public string getOneRecordLocal(string strSQL, params object[] values)
+        {
+            lock (DbLocker)
+            {
+                using (OleDbConnection con = OpenLocal())
+                using (OleDbCommand cmd = Command(con, strSQL, values))
+                {
+                    return Convert.ToString(cmd.ExecuteScalar());
+                }
+            }
+        }
+
+        public int UpdateDBLocal(string strSQL, params object[] values)
+        {
+            lock (DbLocker)
+            {
+                using (OleDbConnection con = OpenLocal())
+                {
+                    return Execute(con, strSQL, values);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Binds a combo box to a query's rows; "Y" puts a Please Select item with value 0 first.
+        /// </summary>
+        public void fillddl(ComboBox ddl, string strSQL, string valueField, string textField, string addSelect)
+        {
+            DataTable dt = getDataTableLocal(strSQL);
+            if (addSelect == "Y")
+            {
+                DataRow dr = dt.NewRow();
+                dr[valueField] = 0;
+                dr[textField] = Properties.Resources.PleaseSelect;
+                dt.Rows.InsertAt(dr, 0);
+            }
+            ddl.DataSource = null;
+            ddl.DisplayMember = textField;
+            ddl.ValueMember = valueField;
+            ddl.DataSource = dt;
+        }
+        #endregion
+
+        #region Helpers
+        /// <summary>
+        /// Appends a line to ZenvaZo.log under AppDir; a log that can't be written is skipped.
+        /// </summary>
+        public void AddLog(string title, string detail)
+        {
+            try
+            {
+                lock (LogLocker)
+                {
+                    File.AppendAllText(AppDir.FullName + "\\ZenvaZo.log", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + title + " " + detail + Environment.NewLine);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Keeps letters, digits, '.' and '_', so the text can name a folder.
+        /// </summary>
+        public string RemoveSpecialCharacters(string str)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in str)
+            {
+                if (char.IsLetterOrDigit(c) || c == '.' || c == '_')
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        public string replaceSingalQoute(string str)
+        {
+            return str.Replace("'", "''");
+        }
         #endregion
     }
 }

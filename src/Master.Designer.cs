@@ -16,6 +16,8 @@ namespace ZenvaZo
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mnuRearrangeAlbums = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOrderPdf = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -23,11 +25,27 @@ namespace ZenvaZo
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuRearrangeAlbums,
+            this.mnuOrderPdf,
             this.mnuWindow});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // mnuRearrangeAlbums
+            // 
+            this.mnuRearrangeAlbums.Name = "mnuRearrangeAlbums";
+            this.mnuRearrangeAlbums.Size = new System.Drawing.Size(115, 20);
+            this.mnuRearrangeAlbums.Text = "&Rearrange Albums";
+            this.mnuRearrangeAlbums.Click += new System.EventHandler(this.mnuRearrangeAlbums_Click);
+            // 
+            // mnuOrderPdf
+            // 
+            this.mnuOrderPdf.Name = "mnuOrderPdf";
+            this.mnuOrderPdf.Size = new System.Drawing.Size(75, 20);
+            this.mnuOrderPdf.Text = "Order &PDF";
+            this.mnuOrderPdf.Click += new System.EventHandler(this.mnuOrderPdf_Click);
             // 
             // mnuWindow
             // 
@@ -54,6 +72,8 @@ namespace ZenvaZo
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mnuRearrangeAlbums;
+        private System.Windows.Forms.ToolStripMenuItem mnuOrderPdf;
         internal System.Windows.Forms.ToolStripMenuItem mnuWindow;
     }
 }

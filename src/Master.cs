@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace ZenvaZo
@@ -13,5 +14,48 @@ namespace ZenvaZo
             Icon = Icon.ExtractAssociatedIcon(Application.StartupPath + "\\images\\ebooklogo.ico");
         }
         #endregion construtor
+
+        #region menu events
+        private void mnuRearrangeAlbums_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (RearrangeAlbums frm = new RearrangeAlbums())
+                {
+                    frm.ShowDialog(this);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Asks an album id and where to save, then writes the album's order sheet.
+        /// </summary>
+        private void mnuOrderPdf_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string albumId = Microsoft.VisualBasic.Interaction.InputBox(Properties.Resources.EnterTempAlbumID, "Order PDF", "").Trim();
+                if (albumId.Length == 0)
+                    return;
+                using (SaveFileDialog dlg = new SaveFileDialog())
+                {
+                    dlg.Filter = "PDF files (*.pdf)|*.pdf";
+                    dlg.FileName = albumId + ".pdf";
+                    if (dlg.ShowDialog(this) == DialogResult.OK)
+                    {
+                        new PdfGenrator().CreateOdredFile(albumId, new FileInfo(dlg.FileName));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+        #endregion
     }
 }

@@ -286,9 +286,9 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    // The label and text cells both span 4 rows and together cover all 7 columns,
-                    // so Back Image starts only after those rows.
-                    cell.Rowspan = 4;
+                    // The label and text cells together cover all 7 columns of one row, so Back
+                    // Image starts on the next row.
+                    cell.Rowspan = 1;
                     cell.VerticalAlignment = 5;
                     cell.DisableBorderSide(2);
                     cell.PaddingLeft = 10f;
@@ -298,7 +298,7 @@ namespace ZenvaZo
                     cell1.PaddingTop = 5f;
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
-                    cell1.Rowspan = 4;
+                    cell1.Rowspan = 1;
                     cell1.VerticalAlignment = 4;
                     cell1.DisableBorderSide(2);
                     table.AddCell(cell1);

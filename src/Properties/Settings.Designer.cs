@@ -63,6 +63,15 @@ namespace ZenvaZo.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ZenvaZo.mdb")]
+        public string LocalDatabase {
+            get {
+                return ((string)(this["LocalDatabase"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
         [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:8731/ZenvaZoWebService.asmx")]
         public string ZenvaZo_weltariaservice_ZenvaZoWebService {

@@ -10,6 +10,12 @@ namespace ZenvaZo.Tests
     /// </summary>
     static class ProgramFolder
     {
+        static ProgramFolder()
+        {
+            // Each run starts from a local database created anew from LocalDb.sql.
+            File.Delete(Path.Combine(Common.AppDir.FullName, Properties.Settings.Default.LocalDatabase));
+        }
+
         public static void Prepare()
         {
             foreach (string folder in new[] { "images", "AlbumPreview" })

@@ -1,0 +1,13 @@
+CREATE TABLE Config (folderpath TEXT, CompressionValue INTEGER, AlbumSizeLimit_MB INTEGER, ShowCompNameinPreview TEXT, ShowCompNoinPreview TEXT, ShowPartyNameinPreview TEXT, ShowPartyNoinPreview TEXT, SendSMSToLabParty TEXT, BankDetail1 TEXT, BankDetail2 TEXT, BankDetail3 TEXT, BankDetail4 TEXT, BankDetail5 TEXT);
+INSERT INTO Config (folderpath, CompressionValue, AlbumSizeLimit_MB, ShowCompNameinPreview, ShowCompNoinPreview, ShowPartyNameinPreview, ShowPartyNoinPreview, SendSMSToLabParty) VALUES ('', 80, 500, 'Y', 'Y', 'Y', 'Y', '1');
+CREATE TABLE Company (CompId INTEGER, CompName TEXT, CompAdd TEXT, CompPhone TEXT, CompLocation TEXT, ProductId TEXT);
+CREATE TABLE Party (Id INTEGER PRIMARY KEY AUTOINCREMENT, PartyName TEXT, PartyAddress TEXT, City TEXT, Phone TEXT, Party_Website TEXT);
+CREATE TABLE AlbumType (ID INTEGER PRIMARY KEY AUTOINCREMENT, AlbumType TEXT);
+CREATE TABLE AlbumTemplates (Id INTEGER PRIMARY KEY AUTOINCREMENT, Description TEXT, TemplateFilePath TEXT);
+CREATE TABLE AlbumValidityPlan (Id INTEGER PRIMARY KEY AUTOINCREMENT, Description TEXT, AlbumTypeID INTEGER, ValidityDays INTEGER);
+CREATE TABLE AlbumBGMusic (ID INTEGER PRIMARY KEY AUTOINCREMENT, Description TEXT, MusicPath TEXT, SoundFileName TEXT, ServerMusicPath TEXT);
+CREATE TABLE PaperSizeMast (Id INTEGER PRIMARY KEY AUTOINCREMENT, Description TEXT, AlbumTypeID INTEGER);
+CREATE TABLE Uploads (Id INTEGER PRIMARY KEY AUTOINCREMENT, Album_ID TEXT, TempAlbumID TEXT, WebOrderId INTEGER, Album_Name TEXT, Job_No TEXT, PartyId INTEGER, Album_UploadDate TEXT, AlbumUploadCompleteDt TEXT, ValidForDays INTEGER NOT NULL DEFAULT 0, ValidTillDate TEXT, Files_Recieved INTEGER NOT NULL DEFAULT 0, File_Uploaded INTEGER NOT NULL DEFAULT 0, Folder_Name TEXT, FolderNameFtp TEXT, FtpFolderUpdateYN TEXT, localImagePath TEXT, isCloudData TEXT, Remarks TEXT NOT NULL DEFAULT '', AlbumArrangeID INTEGER, AlbumBGMusicID INTEGER, SoundFilePath TEXT, FirstWPVideo TEXT, LastWPVideo TEXT, SmsSentStatus TEXT, SmsScheduled_DateTime TEXT, Comment TEXT, Comment_By TEXT, Cmnt_InsrtDate TEXT);
+CREATE TABLE ImageUploaded (Id INTEGER PRIMARY KEY AUTOINCREMENT, TempAlbumID TEXT, Photo TEXT, FromFolderPath TEXT, FolderPath TEXT, ToFolderPath TEXT, PaperSizeId INTEGER, PaperSize TEXT, AlbumSizeHtWt TEXT, ImageHeightPix INTEGER, ImageWidthPix INTEGER, ImageType TEXT, DisplayIndex INTEGER, Uploaded_FileType TEXT, Status INTEGER NOT NULL DEFAULT 0, ServerID INTEGER);
+CREATE TABLE albums (Album_ID TEXT, PartyID INTEGER, CompID INTEGER);
+CREATE TABLE UploadInProcess (isCloudData TEXT);
