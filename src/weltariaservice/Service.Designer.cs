@@ -113,4 +113,91 @@ namespace ZenvaZo.weltariaservice
 
 	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
 	public delegate void GetSMSScheduleIDCompletedEventHandler(object sender, GetSMSScheduleIDCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void GetTableScriptCompletedEventHandler(object sender, GetTableScriptCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void GetUploaderPartyListCompletedEventHandler(object sender, GetUploaderPartyListCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertAlbumCompletedEventHandler(object sender, InsertAlbumCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertAlbumWithNewAlbumIdCompletedEventHandler(object sender, InsertAlbumWithNewAlbumIdCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertAlbumWithVideoCompletedEventHandler(object sender, InsertAlbumWithVideoCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertAlbumWithVideoNewCompletedEventHandler(object sender, InsertAlbumWithVideoNewCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertAlbumWithVideoWithAlbumQoutaCompletedEventHandler(object sender, InsertAlbumWithVideoWithAlbumQoutaCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertPartyCompletedEventHandler(object sender, InsertPartyCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void InsertSMSLogCompletedEventHandler(object sender, InsertSMSLogCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void RenewAlbumCompletedEventHandler(object sender, RenewAlbumCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void SendSMSOrderUploadCompletedEventHandler(object sender, SendSMSOrderUploadCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumCompletedEventHandler(object sender, UpdateAlbumCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumEndDTCompletedEventHandler(object sender, UpdateAlbumEndDTCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumFWLWVideoCompletedEventHandler(object sender, UpdateAlbumFWLWVideoCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumImagesCountCompletedEventHandler(object sender, UpdateAlbumImagesCountCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumSMSSendDetailsCompletedEventHandler(object sender, UpdateAlbumSMSSendDetailsCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumSoundCompletedEventHandler(object sender, UpdateAlbumSoundCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateAlbumStartDTCompletedEventHandler(object sender, UpdateAlbumStartDTCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateCPAlbumPreviewCompletedEventHandler(object sender, UpdateCPAlbumPreviewCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateCancalUploadCompletedEventHandler(object sender, UpdateCancalUploadCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdatePartyCompletedEventHandler(object sender, UpdatePartyCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdatePartyWithUserIdCompletedEventHandler(object sender, UpdatePartyWithUserIdCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void UpdateSmsServiceCompletedEventHandler(object sender, UpdateSmsServiceCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void getAlbumQuotaCompletedEventHandler(object sender, getAlbumQuotaCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void getAlbumQuotaPartyCompletedEventHandler(object sender, getAlbumQuotaPartyCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void getAlbumQuotaSingleValidityCompletedEventHandler(object sender, getAlbumQuotaSingleValidityCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void getAlbumQuotaValidityWiseCompletedEventHandler(object sender, getAlbumQuotaValidityWiseCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void updateAlbumQuotaPartyCompletedEventHandler(object sender, updateAlbumQuotaPartyCompletedEventArgs e);
+
+	[global::System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "4.8.3761.0")]
+	public delegate void updateAlbumQuotaSingleValidityCompletedEventHandler(object sender, updateAlbumQuotaSingleValidityCompletedEventArgs e);
 }

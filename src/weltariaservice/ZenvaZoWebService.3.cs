@@ -6,11 +6,6 @@ namespace ZenvaZo.weltariaservice {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.3761.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ZenvaZoWebServiceSoap", Namespace="http://zenvazo.com/")]
     public partial class ZenvaZoWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -38,11 +38,11 @@ namespace ZenvaZo.weltariaservice {
         /// silently, and so is any server or transport error carried in it.
         /// </summary>
         private void OnGetCompanyWiseFilteredAlbumDetailsOperationCompleted(object arg) {
-            if ((this.GetCompanyWiseFilteredAlbumDetailsCompleted != null)) {
+            if ((this.mv != null)) {
                 // The protocol always passes an InvokeCompletedEventArgs to this callback, so the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCompanyWiseFilteredAlbumDetailsCompleted(this, new GetCompanyWiseFilteredAlbumDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mv(this, new GetCompanyWiseFilteredAlbumDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -91,9 +91,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateCancalUploadOperationCompleted(object arg) {
-            if ((this.UpdateCancalUploadCompleted != null)) {
+            if ((this.mw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCancalUploadCompleted(this, new UpdateCancalUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mw(this, new UpdateCancalUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetSMSScheduleHoursOperationCompleted(object arg) {
-            if ((this.GetSMSScheduleHoursCompleted != null)) {
+            if ((this.mx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSMSScheduleHoursCompleted(this, new GetSMSScheduleHoursCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mx(this, new GetSMSScheduleHoursCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetSMSScheduleIDOperationCompleted(object arg) {
-            if ((this.GetSMSScheduleIDCompleted != null)) {
+            if ((this.my != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSMSScheduleIDCompleted(this, new GetSMSScheduleIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.my(this, new GetSMSScheduleIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetAlbumWiseImageParentIDOperationCompleted(object arg) {
-            if ((this.GetAlbumWiseImageParentIDCompleted != null)) {
+            if ((this.mz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAlbumWiseImageParentIDCompleted(this, new GetAlbumWiseImageParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.mz(this, new GetAlbumWiseImageParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetImageNameWiseImageIDOperationCompleted(object arg) {
-            if ((this.GetImageNameWiseImageIDCompleted != null)) {
+            if ((this.na != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetImageNameWiseImageIDCompleted(this, new GetImageNameWiseImageIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.na(this, new GetImageNameWiseImageIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnAddAlbumImagesNewOperationCompleted(object arg) {
-            if ((this.AddAlbumImagesNewCompleted != null)) {
+            if ((this.nb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddAlbumImagesNewCompleted(this, new AddAlbumImagesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nb(this, new AddAlbumImagesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnAddAlbumImagesOperationCompleted(object arg) {
-            if ((this.AddAlbumImagesCompleted != null)) {
+            if ((this.nc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddAlbumImagesCompleted(this, new AddAlbumImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nc(this, new AddAlbumImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumImagesCountOperationCompleted(object arg) {
-            if ((this.UpdateAlbumImagesCountCompleted != null)) {
+            if ((this.nd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAlbumImagesCountCompleted(this, new UpdateAlbumImagesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nd(this, new UpdateAlbumImagesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumFWLWVideoOperationCompleted(object arg) {
-            if ((this.UpdateAlbumFWLWVideoCompleted != null)) {
+            if ((this.ne != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAlbumFWLWVideoCompleted(this, new UpdateAlbumFWLWVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ne(this, new UpdateAlbumFWLWVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumSoundOperationCompleted(object arg) {
-            if ((this.UpdateAlbumSoundCompleted != null)) {
+            if ((this.nf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAlbumSoundCompleted(this, new UpdateAlbumSoundCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nf(this, new UpdateAlbumSoundCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumStartDTOperationCompleted(object arg) {
-            if ((this.UpdateAlbumStartDTCompleted != null)) {
+            if ((this.ng != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAlbumStartDTCompleted(this, new UpdateAlbumStartDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ng(this, new UpdateAlbumStartDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumEndDTOperationCompleted(object arg) {
-            if ((this.UpdateAlbumEndDTCompleted != null)) {
+            if ((this.nh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAlbumEndDTCompleted(this, new UpdateAlbumEndDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nh(this, new UpdateAlbumEndDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -557,9 +557,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnInsertAlbumWithVideoNewOperationCompleted(object arg) {
-            if ((this.InsertAlbumWithVideoNewCompleted != null)) {
+            if ((this.ni != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertAlbumWithVideoNewCompleted(this, new InsertAlbumWithVideoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ni(this, new InsertAlbumWithVideoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

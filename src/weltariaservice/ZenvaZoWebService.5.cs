@@ -66,12 +66,12 @@ namespace ZenvaZo.weltariaservice {
         private void OnInsertAlbumWithVideoWithAlbumQoutaOperationCompleted(object arg) {
             // With no handler attached, the response is dropped, including any Error, so a failed
             // insert passes without notice.
-            if ((this.InsertAlbumWithVideoWithAlbumQoutaCompleted != null)) {
+            if ((this.nj != null)) {
                 // arg is the InvokeCompletedEventArgs built by the base class. Results is the raw
                 // response array whose first element is the string return, and Error and Cancelled
                 // are carried over as they are.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertAlbumWithVideoWithAlbumQoutaCompleted(this, new InsertAlbumWithVideoWithAlbumQoutaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nj(this, new InsertAlbumWithVideoWithAlbumQoutaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ZenvaZo.weltariaservice {
         /// from the call are discarded.
         /// </summary>
         private void OnInsertAlbumWithNewAlbumIdOperationCompleted(object arg) {
-            if ((this.InsertAlbumWithNewAlbumIdCompleted != null)) {
+            if ((this.nk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertAlbumWithNewAlbumIdCompleted(this, new InsertAlbumWithNewAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nk(this, new InsertAlbumWithNewAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace ZenvaZo.weltariaservice {
         /// check Error before reading the returned string.
         /// </summary>
         private void OnInsertAlbumWithVideoOperationCompleted(object arg) {
-            if ((this.InsertAlbumWithVideoCompleted != null)) {
+            if ((this.nl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertAlbumWithVideoCompleted(this, new InsertAlbumWithVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nl(this, new InsertAlbumWithVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaOperationCompleted(object arg) {
-            if ((this.getAlbumQuotaCompleted != null)) {
+            if ((this.nm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAlbumQuotaCompleted(this, new getAlbumQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nm(this, new getAlbumQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaPartyOperationCompleted(object arg) {
-            if ((this.getAlbumQuotaPartyCompleted != null)) {
+            if ((this.nn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAlbumQuotaPartyCompleted(this, new getAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nn(this, new getAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnupdateAlbumQuotaPartyOperationCompleted(object arg) {
-            if ((this.updateAlbumQuotaPartyCompleted != null)) {
+            if ((this.no != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAlbumQuotaPartyCompleted(this, new updateAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.no(this, new updateAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaValidityWiseOperationCompleted(object arg) {
-            if ((this.getAlbumQuotaValidityWiseCompleted != null)) {
+            if ((this.np != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAlbumQuotaValidityWiseCompleted(this, new getAlbumQuotaValidityWiseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.np(this, new getAlbumQuotaValidityWiseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaSingleValidityOperationCompleted(object arg) {
-            if ((this.getAlbumQuotaSingleValidityCompleted != null)) {
+            if ((this.nq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAlbumQuotaSingleValidityCompleted(this, new getAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nq(this, new getAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnupdateAlbumQuotaSingleValidityOperationCompleted(object arg) {
-            if ((this.updateAlbumQuotaSingleValidityCompleted != null)) {
+            if ((this.nr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateAlbumQuotaSingleValidityCompleted(this, new updateAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nr(this, new updateAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetAlbumIdOperationCompleted(object arg) {
-            if ((this.GetAlbumIdCompleted != null)) {
+            if ((this.ns != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAlbumIdCompleted(this, new GetAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ns(this, new GetAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,9 +563,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnCheckAlbumIdDuplicateOperationCompleted(object arg) {
-            if ((this.CheckAlbumIdDuplicateCompleted != null)) {
+            if ((this.nt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CheckAlbumIdDuplicateCompleted(this, new CheckAlbumIdDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nt(this, new CheckAlbumIdDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace ZenvaZo.weltariaservice {
         /// subscribers, the outcome is lost.
         /// </summary>
         private void OnInsertAlbumOperationCompleted(object arg) {
-            if ((this.InsertAlbumCompleted != null)) {
+            if ((this.nu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InsertAlbumCompleted(this, new InsertAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.nu(this, new InsertAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

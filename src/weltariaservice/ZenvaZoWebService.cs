@@ -149,6 +149,108 @@ namespace ZenvaZo.weltariaservice {
         private System.Threading.SendOrPostCallback SendSMSForUserDatilsOperationCompleted;
         
         private bool useDefaultCredentialsSetExplicitly;
+        
+        private GetCompanyWiseLicenseStatusCompletedEventHandler me;
+        
+        private GetCompanyWiseActivePlansDetailsCompletedEventHandler mf;
+        
+        private GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler mg;
+        
+        private GetCompanyWrkingServerDetailsCompletedEventHandler mh;
+        
+        private InsertPartyCompletedEventHandler mi;
+        
+        private UpdatePartyCompletedEventHandler mj;
+        
+        private DeletePartyCompletedEventHandler mk;
+        
+        private UpdatePartyWithUserIdCompletedEventHandler ml;
+        
+        private GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler mm;
+        
+        private UpdateSmsServiceCompletedEventHandler mn;
+        
+        private UpdateCPAlbumPreviewCompletedEventHandler mo;
+        
+        private GetAlbumPartyWiseCompletedEventHandler mp;
+        
+        private GetAlbumIDWiseSmsDetailsCompletedEventHandler mq;
+        
+        private GetAlbumIdWiseAlbumDetailsCompletedEventHandler mr;
+        
+        private DeleteAlbumCompletedEventHandler ms;
+        
+        private UpdateAlbumSMSSendDetailsCompletedEventHandler mt;
+        
+        private GetCompanyWiseAlbumCommentDetailsCompletedEventHandler mu;
+        
+        private GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler mv;
+        
+        private UpdateCancalUploadCompletedEventHandler mw;
+        
+        private GetSMSScheduleHoursCompletedEventHandler mx;
+        
+        private GetSMSScheduleIDCompletedEventHandler my;
+        
+        private GetAlbumWiseImageParentIDCompletedEventHandler mz;
+        
+        private GetImageNameWiseImageIDCompletedEventHandler na;
+        
+        private AddAlbumImagesNewCompletedEventHandler nb;
+        
+        private AddAlbumImagesCompletedEventHandler nc;
+        
+        private UpdateAlbumImagesCountCompletedEventHandler nd;
+        
+        private UpdateAlbumFWLWVideoCompletedEventHandler ne;
+        
+        private UpdateAlbumSoundCompletedEventHandler nf;
+        
+        private UpdateAlbumStartDTCompletedEventHandler ng;
+        
+        private UpdateAlbumEndDTCompletedEventHandler nh;
+        
+        private InsertAlbumWithVideoNewCompletedEventHandler ni;
+        
+        private InsertAlbumWithVideoWithAlbumQoutaCompletedEventHandler nj;
+        
+        private InsertAlbumWithNewAlbumIdCompletedEventHandler nk;
+        
+        private InsertAlbumWithVideoCompletedEventHandler nl;
+        
+        private getAlbumQuotaCompletedEventHandler nm;
+        
+        private getAlbumQuotaPartyCompletedEventHandler nn;
+        
+        private updateAlbumQuotaPartyCompletedEventHandler no;
+        
+        private getAlbumQuotaValidityWiseCompletedEventHandler np;
+        
+        private getAlbumQuotaSingleValidityCompletedEventHandler nq;
+        
+        private updateAlbumQuotaSingleValidityCompletedEventHandler nr;
+        
+        private GetAlbumIdCompletedEventHandler ns;
+        
+        private CheckAlbumIdDuplicateCompletedEventHandler nt;
+        
+        private InsertAlbumCompletedEventHandler nu;
+        
+        private UpdateAlbumCompletedEventHandler nv;
+        
+        private RenewAlbumCompletedEventHandler nw;
+        
+        private GetRenewAlbumsCompletedEventHandler nx;
+        
+        private GetFtpDetailsCompletedEventHandler ny;
+        
+        private InsertSMSLogCompletedEventHandler nz;
+        
+        private GetCurrentDateTimeDetailsCompletedEventHandler oa;
+        
+        private GetUploaderPartyListCompletedEventHandler ob;
+        
+        private GetSMSCredentialsCompletedEventHandler oc;
 
 		/// <remarks/>
 		public ZenvaZoWebService() {
@@ -230,5 +332,18 @@ namespace ZenvaZo.weltariaservice {
         
         /// <remarks/>
         public event GetLoginDetailsNewCompletedEventHandler GetLoginDetailsNewCompleted;
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
