@@ -9,7 +9,6 @@ using System.Net;
 using System.Runtime.InteropServices;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json;
-using ZenvaZo.externalsw;
 
 namespace ZenvaZo
 {
