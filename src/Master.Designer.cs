@@ -16,6 +16,7 @@ namespace ZenvaZo
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mnuDashboard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRearrangeAlbums = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrderPdf = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
@@ -25,6 +26,7 @@ namespace ZenvaZo
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuDashboard,
             this.mnuRearrangeAlbums,
             this.mnuOrderPdf,
             this.mnuWindow});
@@ -32,6 +34,13 @@ namespace ZenvaZo
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // mnuDashboard
+            // 
+            this.mnuDashboard.Name = "mnuDashboard";
+            this.mnuDashboard.Size = new System.Drawing.Size(76, 20);
+            this.mnuDashboard.Text = "&Dashboard";
+            this.mnuDashboard.Click += new System.EventHandler(this.mnuDashboard_Click);
             // 
             // mnuRearrangeAlbums
             // 
@@ -72,6 +81,7 @@ namespace ZenvaZo
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mnuDashboard;
         private System.Windows.Forms.ToolStripMenuItem mnuRearrangeAlbums;
         private System.Windows.Forms.ToolStripMenuItem mnuOrderPdf;
         internal System.Windows.Forms.ToolStripMenuItem mnuWindow;

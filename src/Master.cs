@@ -15,7 +15,53 @@ namespace ZenvaZo
         }
         #endregion construtor
 
+        #region child windows
+        /// <summary>
+        /// Shows a child window with its entry, named menuName, in the Window menu.
+        /// </summary>
+        internal void ShowChild(Form child, string menuName)
+        {
+            ToolStripMenuItem entry = new ToolStripMenuItem(child.Text);
+            entry.Name = menuName;
+            entry.Click += (s, e) => child.Activate();
+            mnuWindow.DropDownItems.Add(entry);
+            child.FormClosed += (s, e) => mnuWindow.DropDownItems.RemoveByKey(menuName);
+            child.MdiParent = this;
+            child.Show();
+        }
+
+        /// <summary>
+        /// The open dashboard, opened first when it is not.
+        /// </summary>
+        internal Dashbord ShowDashboard()
+        {
+            foreach (Form child in MdiChildren)
+            {
+                if (child is Dashbord)
+                {
+                    child.Activate();
+                    return (Dashbord)child;
+                }
+            }
+            Dashbord dashboard = new Dashbord();
+            ShowChild(dashboard, "mnuwindowDashboard");
+            return dashboard;
+        }
+        #endregion
+
         #region menu events
+        private void mnuDashboard_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ShowDashboard();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         private void mnuRearrangeAlbums_Click(object sender, EventArgs e)
         {
             try
