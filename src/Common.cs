@@ -193,6 +193,14 @@ namespace ZenvaZo
         {
             return str.Replace("'", "''");
         }
+
+        /// <summary>
+        /// Opens the album preview page that was written, AlbumPreview\index.html, in the browser.
+        /// </summary>
+        public void albumPreview()
+        {
+            System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "AlbumPreview", "index.html"));
+        }
         #endregion
     }
 }

@@ -110,6 +110,8 @@ namespace ZenvaZo
                 dt = _cmn.getDataTableLocal("Select ShowCompNameinPreview,ShowCompNoinPreview,ShowPartyNameinPreview,ShowPartyNoinPreview from Config");
                 DirectoryInfo dirInfo = new DirectoryInfo(@imgPath);
                 FileInfo[] files = dirInfo.GetFiles("*.jpg");
+                // In name order, as Windows lists them; other file systems list them in any order.
+                Array.Sort(files, (a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
 
                 string phoneNoR = "<div id=\"features\"></div>";
                 string phoneNo = "<div id=\"features\"><div id='cover'><img src='file:///" + imgPath + "\\FrontCover.jpg' width='100%' height='100%' /></div>";
@@ -121,7 +123,7 @@ namespace ZenvaZo
                     phoneNo += "<div id='div1'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
 
                 // This expects at least one .jpg in the folder, because an empty folder throws
-                // here and Load rethrows it. The pages rely on the order GetFiles returns.
+                // here and Load rethrows it. The pages rely on the name order above.
                 if (files[files.Length - 1].Name == "FrontImage.jpg")
                     phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\FrontImage.jpg' width='100%' height='100%'></div>";
                 else
