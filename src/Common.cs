@@ -194,5 +194,33 @@ namespace ZenvaZo
             return str.Replace("'", "''");
         }
         #endregion
+
+        #region Create Album
+        /// <summary>
+        /// With true (a company working on its own server only), the albums still uploading and
+        /// the upload in process go to this session's server type, isCloudData; with false each
+        /// keeps the server it was queued for.
+        /// </summary>
+        public void UpdateServerType(bool updatePending)
+        {
+            if (updatePending)
+            {
+                UpdateDBLocal("Update Uploads set isCloudData = ? where AlbumUploadCompleteDt is null", isCloudData);
+                UpdateDBLocal("Update UploadInProcess set isCloudData = ?", isCloudData);
+            }
+        }
+
+        /// <summary>
+        /// Shows or hides the processing message label, from any thread.
+        /// </summary>
+        public void showHideProcessingMsg(bool show, Label lbl)
+        {
+            MethodInvoker act = () => { lbl.Visible = show; lbl.Refresh(); };
+            if (lbl.InvokeRequired)
+                lbl.Invoke(act);
+            else
+                act();
+        }
+        #endregion
     }
 }

@@ -79,5 +79,14 @@ namespace ZenvaZo.Properties {
                 return ((string)(this["ZenvaZo_weltariaservice_ZenvaZoWebService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Ripper.mdb")]
+        public string RipperDatabase {
+            get {
+                return ((string)(this["RipperDatabase"]));
+            }
+        }
     }
 }
