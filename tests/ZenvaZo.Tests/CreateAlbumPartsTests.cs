@@ -94,6 +94,20 @@ namespace ZenvaZo.Tests
         }
 
         [Fact]
+        public void PartyMasterAddsThePartyThatIsThenListedAsNameAndCity()
+        {
+            using (PartyMaster dlg = new PartyMaster(null, "Kiran Studio"))
+            {
+                dlg.Show();
+                dlg.Controls["txtCity"].Text = "Nashik";
+                ((Button)dlg.Controls["btnSave"]).PerformClick();
+
+                Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                Assert.Equal("Kiran Studio(Nashik)", cmn.getOneRecordLocal("select PartyName+'('+city+')' from party where id=" + dlg.NewCreatedPartyId + ""));
+            }
+        }
+
+        [Fact]
         public void RipperJobsAreReadFromTheDatabaseTheRipperSettingNames()
         {
             string file = Path.Combine(Common.AppDir.FullName, Properties.Settings.Default.RipperDatabase);
