@@ -4,7 +4,6 @@ namespace ZenvaZo
 
     using ZenvaZo.weltariaservice;
     using Newtonsoft.Json;
-    using OrderManagement;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -764,7 +763,7 @@ namespace ZenvaZo
         /// </summary>
         private void cmbsetimage_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true;
         }
 
         /// <summary>

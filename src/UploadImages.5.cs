@@ -49,7 +49,7 @@ namespace ZenvaZo
 
         private void ddlAlbumSize_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true;
         }
 
         private void UploadImages_Activated(object sender, EventArgs e)

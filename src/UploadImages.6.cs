@@ -1,6 +1,4 @@
-using ZenvaZo.HelperClass;
 using ZenvaZo.Properties;
-using Ftp;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System;
@@ -330,7 +328,7 @@ namespace ZenvaZo
 
         public int Compare(string x, string y)
         {
-            return StrCmpLogicalW(x, y);
+            return Environment.OSVersion.Platform == PlatformID.Win32NT ? StrCmpLogicalW(x, y) : Shlwapi.StrCmpLogicalW(x, y);
         }
     }
 }
