@@ -27,6 +27,7 @@ namespace ZenvaZo.Tests
         [Fact]
         public void TopOneWithTheDateFilterTakesOnlyRecentPendingAlbums()
         {
+            cmn.UpdateDBLocal("DELETE FROM Uploads");
             cmn.UpdateDBLocal("INSERT INTO Party (PartyName, City) VALUES ('Top Party', 'Agra')");
             string party = cmn.getOneRecordLocal("Select max(Id) from Party");
             string old = System.DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd HH:mm:ss");
