@@ -17,6 +17,7 @@ namespace ZenvaZo
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mnuDashboard = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCreateAlbum = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRearrangeAlbums = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrderPdf = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
@@ -27,6 +28,7 @@ namespace ZenvaZo
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuDashboard,
+            this.mnuCreateAlbum,
             this.mnuRearrangeAlbums,
             this.mnuOrderPdf,
             this.mnuWindow});
@@ -41,6 +43,13 @@ namespace ZenvaZo
             this.mnuDashboard.Size = new System.Drawing.Size(76, 20);
             this.mnuDashboard.Text = "&Dashboard";
             this.mnuDashboard.Click += new System.EventHandler(this.mnuDashboard_Click);
+            // 
+            // mnuCreateAlbum
+            // 
+            this.mnuCreateAlbum.Name = "mnuCreateAlbum";
+            this.mnuCreateAlbum.Size = new System.Drawing.Size(90, 20);
+            this.mnuCreateAlbum.Text = "&Create Album";
+            this.mnuCreateAlbum.Click += new System.EventHandler(this.mnuCreateAlbum_Click);
             // 
             // mnuRearrangeAlbums
             // 
@@ -74,6 +83,7 @@ namespace ZenvaZo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ZenvaZo";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Shown += new System.EventHandler(this.Master_Shown);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
@@ -82,6 +92,7 @@ namespace ZenvaZo
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mnuDashboard;
+        private System.Windows.Forms.ToolStripMenuItem mnuCreateAlbum;
         private System.Windows.Forms.ToolStripMenuItem mnuRearrangeAlbums;
         private System.Windows.Forms.ToolStripMenuItem mnuOrderPdf;
         internal System.Windows.Forms.ToolStripMenuItem mnuWindow;

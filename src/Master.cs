@@ -7,11 +7,29 @@ namespace ZenvaZo
 {
     public partial class Master : Form
     {
+        #region Private Declarations
+        private string _ripperJobNo = "";
+        #endregion
+
         #region construtor
         public Master()
         {
             InitializeComponent();
             Icon = Icon.ExtractAssociatedIcon(Application.StartupPath + "\\images\\ebooklogo.ico");
+        }
+
+        /// <summary>
+        /// Opens Create Album with the ripper program's job once the window is shown.
+        /// </summary>
+        public Master(string ripperJobNo) : this()
+        {
+            _ripperJobNo = ripperJobNo;
+        }
+
+        private void Master_Shown(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(_ripperJobNo))
+                ShowChild(new UploadImages(this, _ripperJobNo), "mnuwindowCreateAlbum");
         }
         #endregion construtor
 
@@ -55,6 +73,18 @@ namespace ZenvaZo
             try
             {
                 ShowDashboard();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void mnuCreateAlbum_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ShowChild(new UploadImages(this, ""), "mnuwindowCreateAlbum");
             }
             catch (Exception ex)
             {

@@ -23,7 +23,7 @@ namespace ZenvaZo
                 MessageBox.Show(refusal, "Sign in", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            Application.Run(new Master());
+            Application.Run(new Master(args.Length > 0 ? args[0] : ""));
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 
 namespace ZenvaZo
 {
@@ -118,6 +119,52 @@ namespace ZenvaZo
                 _cmn.AddLog("checkGridtoSplitandColor Error", ex.ToString());
                 throw;
             }
+        }
+        #endregion
+
+        #region Hand-over
+        /// <summary>
+        /// Registers the album with the web service (insertOrder) and writes its local Uploads and
+        /// albums rows, which the dashboard's background upload reads. A refused album leaves no
+        /// Uploads row and stops the upload with its message.
+        /// </summary>
+        private void saveWebOrderId(string TempID, int noofFilesSelected)
+        {
+            string isCloudData = chkCloudYN.Checked ? "Y" : Common.isCloudData;
+            string folderName = _cmn.getOneRecordLocal("Select FolderPath from ImageUploaded where TempAlbumID = ?", TempID);
+            using (GetCurrentDateTimeModel objDatetime = JsonConvert.DeserializeObject<GetCurrentDateTimeModel>(aws.GetCurrentDateTimeDetails()))
+            {
+                _cmn.UpdateDBLocal("INSERT INTO Uploads (Album_ID, TempAlbumID, WebOrderId, Album_Name, Job_No, PartyId, Album_UploadDate, ValidForDays, Files_Recieved, File_Uploaded, Folder_Name, localImagePath, Remarks, AlbumBGMusicID, SoundFilePath, FirstWPVideo, LastWPVideo) VALUES (?, ?, 0, ?, ?, ?, ?, ?, ?, 0, ?, ?, ?, ?, ?, ?, ?)",
+                    TempID, TempID, selectedOptions[3], txtJobNo.Text, SelectedPartyID, objDatetime.CurrentDateTime, TotalValidityDays, noofFilesSelected, folderName, _localImagePath, selectedOptions[0], BGSoundID, bgsoundpath, FirstWhiteVideoPath, LastWhiteVideoPath);
+                string uploadsId = _cmn.getOneRecordLocal("Select max(Id) from Uploads where TempAlbumID = ?", TempID);
+                UpdateOrderServerType(isCloudData, uploadsId);
+
+                double totalImageSizeUncommpressed, totalImageSizeCommpressed;
+                GetSelectedFileSize(TempID, out totalImageSizeUncommpressed, out totalImageSizeCommpressed);
+                _orderWebId = insertOrder(Convert.ToInt32(Common.CompId), Convert.ToInt32(SelectedPartyID), TempID, Album_Pin, objDatetime.CurrentDateTime, Common.WorkingServer, folderName, noofFilesSelected, noofFilesSelected, totalImageSizeCommpressed, totalImageSizeUncommpressed,
+                    Convert.ToInt32(selectedOptions[5]), selectedOptions[3], AlbumType, selectedOptions[0], txtJobNo.Text, objDatetime.CurrentDateTime, chkCompShow.Checked ? "Y" : "N", chkPartyShow.Checked ? "Y" : "N",
+                    AlbumHasVideo, FirstWhiteVideoPath, LastWhiteVideoPath, string.IsNullOrEmpty(ripperJobNo) ? "N" : "Y", ripperJobNo, txtTempAlbumIDSrlNo.Text);
+                if (_orderWebId <= 0)
+                {
+                    _cmn.UpdateDBLocal("DELETE FROM Uploads WHERE Id = ?", uploadsId);
+                    throw new InvalidOperationException("The album " + TempID + " could not be registered with the web service.");
+                }
+                _cmn.UpdateDBLocal("UPDATE Uploads SET WebOrderId = ? WHERE Id = ?", _orderWebId, uploadsId);
+                _cmn.UpdateDBLocal("INSERT INTO albums (Album_ID, PartyID, CompID) VALUES (?, ?, ?)", TempID, SelectedPartyID, Common.CompId);
+            }
+        }
+
+        /// <summary>
+        /// Hands the saved album to the dashboard's background upload and readies the form for the
+        /// next album.
+        /// </summary>
+        private void GetNewFtpRecords()
+        {
+            frmParent.ShowDashboard().StartUpload();
+            RefreshMsg(false);
+            ResetAll();
+            EnableDisable(true);
+            dgv_ImagesUpload.DataSource = null;
         }
         #endregion
     }
