@@ -139,17 +139,17 @@ namespace ZenvaZo
 
         /// <summary>
         /// Binds a combo box to a query's rows; "Y" puts a Please Select item with value 0 first.
+        /// Values are bound as text, so an item can be selected by its value as text (e.g. "1").
         /// </summary>
         public void fillddl(ComboBox ddl, string strSQL, string valueField, string textField, string addSelect)
         {
-            DataTable dt = getDataTableLocal(strSQL);
+            DataTable dt = new DataTable();
+            dt.Columns.Add(valueField, typeof(string));
+            dt.Columns.Add(textField, typeof(string));
             if (addSelect == "Y")
-            {
-                DataRow dr = dt.NewRow();
-                dr[valueField] = 0;
-                dr[textField] = Properties.Resources.PleaseSelect;
-                dt.Rows.InsertAt(dr, 0);
-            }
+                dt.Rows.Add("0", Properties.Resources.PleaseSelect);
+            foreach (DataRow dr in getDataTableLocal(strSQL).Rows)
+                dt.Rows.Add(Convert.ToString(dr[valueField]), Convert.ToString(dr[textField]));
             ddl.DataSource = null;
             ddl.DisplayMember = textField;
             ddl.ValueMember = valueField;
