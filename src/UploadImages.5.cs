@@ -260,7 +260,12 @@ namespace ZenvaZo
                 Common.PreviewPartyName = dtParty.Rows[0]["PartyName"].ToString()+", " + dtParty.Rows[0]["City"].ToString();
                 Common.PreviewPartyPhone = dtParty.Rows[0]["PPhone"].ToString();
 
-                AlbumPreview(Common.CompressedFolderPath, AlbumSizeID, txtAlbumName.Text, "Upload", BGSoundID, Common.ImagePropHeightWidthInch, Common.ImagePropHeightWidthPix, chkCompShow.Checked, chkPartyShow.Checked, FirstWhiteVideoPath, LastWhiteVideoPath,bgsoundpath);
+                // The Preview form writes the same page; its "Continue Upload" goes on to Upload.
+                using (Preview frmPreview = new Preview(Common.CompressedFolderPath, AlbumSizeID, txtAlbumName.Text, "Upload", BGSoundID, Common.ImagePropHeightWidthInch, Common.ImagePropHeightWidthPix, chkCompShow.Checked, chkPartyShow.Checked, FirstWhiteVideoPath, LastWhiteVideoPath,bgsoundpath))
+                {
+                    if (frmPreview.ShowDialog(this) == DialogResult.OK)
+                        btnUpload.PerformClick();
+                }
             }
             catch (Exception)
             {
