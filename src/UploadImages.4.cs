@@ -117,7 +117,7 @@ namespace ZenvaZo
                                     Common.FCBmp.Dispose();
                                     Common.FCBmp = null;
                                 }
-                                Common.FCBmp = new Bitmap(fNameF);
+                                Common.FCBmp = new Bitmap(fNameF.Replace('\\', Path.DirectorySeparatorChar));
                                 if (imgFontCover.Image != null)
                                 {
                                     imgFontCover.Image.Dispose();
@@ -282,7 +282,7 @@ namespace ZenvaZo
                                     Common.FIBmp.Dispose();
                                     Common.FIBmp = null;
                                 }
-                                Common.FIBmp = new Bitmap(fNameF);
+                                Common.FIBmp = new Bitmap(fNameF.Replace('\\', Path.DirectorySeparatorChar));
                                 if (imgFrontImage.Image != null)
                                 {
                                     imgFrontImage.Image.Dispose();
@@ -434,7 +434,7 @@ namespace ZenvaZo
                                     Common.BIBmp.Dispose();
                                     Common.BIBmp = null;
                                 }
-                                Common.BIBmp = new Bitmap(fNameF);
+                                Common.BIBmp = new Bitmap(fNameF.Replace('\\', Path.DirectorySeparatorChar));
                                 if (imgBackImage.Image != null)
                                 {
                                     imgBackImage.Image.Dispose();
@@ -606,7 +606,7 @@ namespace ZenvaZo
                                     Common.BCBmp.Dispose();
                                     Common.BCBmp = null;
                                 }
-                                Common.BCBmp = new Bitmap(fNameF);
+                                Common.BCBmp = new Bitmap(fNameF.Replace('\\', Path.DirectorySeparatorChar));
                                 if (imgBackCover.Image != null)
                                 {
                                     imgBackCover.Image.Dispose();

@@ -20,7 +20,7 @@ namespace ZenvaZo
         {
             try
             {
-                using (Bitmap b = new Bitmap(dgv_ImagesUpload.Rows[e.RowIndex].Cells[dgv_ImagesUpload_CellFolder].Value.ToString() + "\\" + dgv_ImagesUpload.Rows[e.RowIndex].Cells[dgv_ImagesUpload_CellImageName].Value.ToString()))
+                using (Bitmap b = new Bitmap((dgv_ImagesUpload.Rows[e.RowIndex].Cells[dgv_ImagesUpload_CellFolder].Value.ToString() + "\\" + dgv_ImagesUpload.Rows[e.RowIndex].Cells[dgv_ImagesUpload_CellImageName].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar)))
                 {
                     if (b != null)
                     {
@@ -578,6 +578,7 @@ namespace ZenvaZo
                     ddlalbumvalidity.Enabled = true;
                     qry = "SELECT id,Description from PaperSizeMast where AlbumTypeID=" + ddlAlbumType.SelectedValue + " order by Id";
                     _cmn.fillddl(ddlAlbumSize, qry, "id", "Description", "Y");
+                    ddlAlbumSize.Enabled = true;
 
                 }
                 else

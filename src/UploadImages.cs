@@ -491,8 +491,8 @@ namespace ZenvaZo
                     // The call is made only for its exception. UnauthorizedAccessException is
                     // raised when the caller may not read the folder's access rules. Other
                     // exceptions, such as a missing folder, are not caught here. A null or empty
-                    // path returns true.
-                    System.Security.AccessControl.DirectorySecurity d = Directory.GetAccessControl(folderPath);
+                    // path returns true. Off Windows (Mono) there are no access rules to read.
+                    System.Security.AccessControl.DirectorySecurity d = Environment.OSVersion.Platform == PlatformID.Win32NT ? Directory.GetAccessControl(folderPath) : null;
                 }
                 return true;
             }
