@@ -67,6 +67,9 @@ namespace ZenvaZo
         public DashboardUploadProcess(Dashbord frmUpload, NotifyIcon _notify)
         {
             DashboardUploadProcess.IsBusy = true;
+            // Workers of its own: the handlers an earlier process added would run first, on its closed dashboard.
+            _bgWorker0 = new BackgroundWorker();
+            _bgWorker1 = new BackgroundWorker();
             CommonThread.SetThreadName("UploaderThread", true);
             _UploadImages = frmUpload;
             notify = _notify;

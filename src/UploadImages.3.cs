@@ -74,7 +74,7 @@ namespace ZenvaZo
                 }
                 string SoundFileName = " ";
                 string MusicServerPath = " ";
-                string MusicID = " ";
+                string MusicID = "0";
                 if (dtBgSoud.Rows.Count > 0)
                 {
                     SoundFileName = dtBgSoud.Rows[0]["SoundFileName"].ToString();
@@ -589,7 +589,7 @@ namespace ZenvaZo
                     {
                         if (Directory.Exists(txtfullpath.Text))
                         {
-                            browse(txtfullpath.Text);
+                            browse(fn = txtfullpath.Text);
                         }
                     }
                 }
