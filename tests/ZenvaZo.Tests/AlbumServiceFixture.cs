@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -46,6 +48,10 @@ namespace ZenvaZo.Tests
                 throw new InvalidOperationException("The AlbumService stand-in did not start: " + exe);
             }
             Properties.Settings.Default["ZenvaZo_weltariaservice_ZenvaZoWebService"] = Url;
+            // The user settings of a fresh install: Mono saves those never set (Settings.Save on a folder choice) as empty values.
+            foreach (SettingsProperty setting in Properties.Settings.Default.Properties)
+                if (setting.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    Properties.Settings.Default[setting.Name] = TypeDescriptor.GetConverter(setting.PropertyType).ConvertFromInvariantString((string)setting.DefaultValue);
         }
 
         public void Dispose()

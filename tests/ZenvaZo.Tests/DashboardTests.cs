@@ -29,6 +29,8 @@ namespace ZenvaZo.Tests
             using (Process ftp = StartFtpServer(service.FtpPort, ftpRoot))
             {
                 Common cmn = new Common();
+                // Nothing else queued for the dashboard.
+                cmn.UpdateDBLocal("DELETE FROM ImageUploaded");
                 string webOrderId = ServerScalar("INSERT INTO albums (CompId, partyId, AlbumID, AlbumName, jobno) VALUES (1, 1, 'A0001-DASH1', 'Dash Album', 'J1'); SELECT last_insert_rowid()");
                 ServerScalar("INSERT INTO albumimages (ImageParentId, PhotoName) VALUES (" + webOrderId + ", 'p1.jpg'), (" + webOrderId + ", 'p2.jpg')");
                 cmn.UpdateDBLocal("INSERT INTO Party (PartyName, City) VALUES ('Dash Party', 'Agra')");
@@ -53,7 +55,7 @@ namespace ZenvaZo.Tests
                     master.Show();
                     master.ShowDashboard();
                     DateTime until = DateTime.Now.AddSeconds(90);
-                    while (DateTime.Now < until && cmn.getOneRecordLocal("Select count(*) from ImageUploaded") != "0")
+                    while (DateTime.Now < until && (cmn.getOneRecordLocal("Select count(*) from ImageUploaded") != "0" || DashboardUploadProcess.IsBusy))
                     {
                         Application.DoEvents();
                         Thread.Sleep(50);
@@ -86,7 +88,7 @@ namespace ZenvaZo.Tests
             }
         }
 
-        private static Process StartFtpServer(int port, string root)
+        internal static Process StartFtpServer(int port, string root)
         {
             Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d \"" + root + "\"") { UseShellExecute = false, RedirectStandardError = true });
             ftp.ErrorDataReceived += (s, e) => { };
