@@ -85,12 +85,20 @@ namespace ZenvaZo.Tests
         [Fact]
         public void TheConnectionCheckAsksTheWebServiceAddress()
         {
-            System.Uri service = new System.Uri(Properties.Settings.Default.ZenvaZo_weltariaservice_ZenvaZoWebService);
-            TcpListener listener = new TcpListener(IPAddress.Loopback, service.Port);
+            string url = Properties.Settings.Default.ZenvaZo_weltariaservice_ZenvaZoWebService;
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            Assert.True(MyPlugin.CheckForInternetConnection());
-            listener.Stop();
-            Assert.False(ZenvaZo.Classes.Common.Plugin.CheckForInternetConnection());
+            Properties.Settings.Default["ZenvaZo_weltariaservice_ZenvaZoWebService"] = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ZenvaZoWebService.asmx";
+            try
+            {
+                Assert.True(MyPlugin.CheckForInternetConnection());
+                listener.Stop();
+                Assert.False(ZenvaZo.Classes.Common.Plugin.CheckForInternetConnection());
+            }
+            finally
+            {
+                Properties.Settings.Default["ZenvaZo_weltariaservice_ZenvaZoWebService"] = url;
+            }
         }
 
         [Fact]
