@@ -335,6 +335,35 @@ namespace ZenvaZo.Tests
         }
 
         [Fact]
+        public void PreviewWritesTheBookPageOfTheCompressedAlbumAsTheConfigFlagsSay()
+        {
+            SetSlots();
+            Party();
+            Find<TextBox>("txtAlbumName").Text = "Wedding Day";
+            cmn.UpdateDBLocal("UPDATE Config SET ShowCompNameinPreview = 'Y', ShowPartyNameinPreview = 'Y', ShowPartyNoinPreview = 'N'");
+            Click("ImageProceed");
+            bool okShown = false;
+            // Closed once it has loaded and stood a moment, as a user closes it.
+            DateTime opened = DateTime.MaxValue;
+            dialog = f =>
+            {
+                opened = opened == DateTime.MaxValue ? DateTime.Now : opened;
+                okShown = f.Controls["OK"].Visible;
+                if (DateTime.Now > opened.AddMilliseconds(500))
+                    f.DialogResult = DialogResult.Cancel;
+            };
+            Click("btnPreview");
+
+            Assert.True(okShown);
+            string page = File.ReadAllText(Path.Combine(Application.StartupPath, "AlbumPreview", "index.html"));
+            string[] shown = System.Text.RegularExpressions.Regex.Matches(page, @"file:///[^']*\\([^'\\]+)'").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.Equal(new[] { "FrontCover.jpg", "FrontImage.jpg", "005.jpg", "BackImage.jpg", "BackCover.jpg" }, shown);
+            foreach (string expected in new[] { "Wedding Day", "5 Sheets", "var Albm = '12X18';", "Demo Photo Lab", "Springfield", "Walk-in Customer, Agra" })
+                Assert.Contains(expected, page);
+            Assert.DoesNotContain("5550100200", page);
+        }
+
+        [Fact]
         public void UploadIsRefusedWithoutALicenceAndElseRegistersTheAlbumThatTheDashboardSendsByFtp()
         {
             // Nothing else queued for the dashboard.
