@@ -43,7 +43,7 @@ namespace ZenvaZo
             entry.Name = menuName;
             entry.Click += (s, e) => child.Activate();
             mnuWindow.DropDownItems.Add(entry);
-            child.FormClosed += (s, e) => mnuWindow.DropDownItems.RemoveByKey(menuName);
+            child.FormClosed += (s, e) => mnuWindow.DropDownItems.Remove(entry);
             child.MdiParent = this;
             child.Show();
         }
