@@ -717,7 +717,7 @@ namespace ZenvaZo
                                                     do
                                                     {
                                                         allupload = checkComplete(System.Convert.ToString(dr["TempAlbumID"]));
-                                                    } while (allupload == false);
+                                                    } while (allupload == false && !_bgWorker0.CancellationPending);
                                                     DelTempRec(System.Convert.ToString(dr["TempAlbumID"]));
                                                     _UploadImages.NotifyParent(true, System.Convert.ToString(dr["TempAlbumID"]));
                                                 }
@@ -823,7 +823,7 @@ namespace ZenvaZo
                             do
                             {
                                 allupload = checkComplete(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
-                            } while (allupload == false);
+                            } while (allupload == false && !_bgWorker0.CancellationPending);
                             DelTempRec(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                             _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                         }
@@ -1042,7 +1042,7 @@ namespace ZenvaZo
                                                     do
                                                     {
                                                         allupload = checkComplete(System.Convert.ToString(dr["TempAlbumID"]));                                                    
-                                                    } while (allupload == false);
+                                                    } while (allupload == false && !_bgWorker1.CancellationPending);
                                                     DelTempRec(System.Convert.ToString(dr["TempAlbumID"]));
                                                     _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                                 }
@@ -1146,7 +1146,7 @@ namespace ZenvaZo
                             do
                             {
                                 allupload = checkComplete(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
-                            } while (allupload == false);
+                            } while (allupload == false && !_bgWorker1.CancellationPending);
                             DelTempRec(dt.Rows[0]["TempAlbumID"].ToString());
                             _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                         }

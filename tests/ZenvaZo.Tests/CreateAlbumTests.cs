@@ -534,7 +534,7 @@ namespace ZenvaZo.Tests
         private static void Pump(Func<bool> done, int seconds = 90)
         {
             for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
-                Application.DoEvents();
+                ProgramFolder.DoEvents();
         }
 
         private string ServerScalar(string sql)

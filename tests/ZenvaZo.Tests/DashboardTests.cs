@@ -57,11 +57,12 @@ namespace ZenvaZo.Tests
                     DateTime until = DateTime.Now.AddSeconds(90);
                     while (DateTime.Now < until && (cmn.getOneRecordLocal("Select count(*) from ImageUploaded") != "0" || DashboardUploadProcess.IsBusy))
                     {
-                        Application.DoEvents();
+                        ProgramFolder.DoEvents();
                         Thread.Sleep(50);
                     }
                     Thread.Sleep(500);
                     Application.DoEvents();
+                    master.Close();
                 }
 
                 string remote = Path.Combine(ftpRoot, "Albums", "000001-DEMOLAB", DateTime.Now.ToString("yyyy"), DateTime.Now.ToString("MM"), DateTime.Now.ToString("dd"), "A0001-DASH1");

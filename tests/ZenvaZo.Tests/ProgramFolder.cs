@@ -31,5 +31,24 @@ namespace ZenvaZo.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// Pumps the forms' messages while the upload threads work. Under Mono a thread waiting in
+        /// GC.WaitForPendingFinalizers (the models' Dispose) beside another such thread can sleep
+        /// until the finalizer thread runs again; a finalizable object collected here runs it.
+        /// </summary>
+        public static void DoEvents()
+        {
+            Application.DoEvents();
+            new Finalizable();
+            GC.Collect();
+        }
+
+        private class Finalizable
+        {
+            ~Finalizable()
+            {
+            }
+        }
     }
 }
