@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ZenvaZo.Tests
@@ -52,6 +53,19 @@ namespace ZenvaZo.Tests
             foreach (SettingsProperty setting in Properties.Settings.Default.Properties)
                 if (setting.Attributes[typeof(UserScopedSettingAttribute)] != null)
                     Properties.Settings.Default[setting.Name] = TypeDescriptor.GetConverter(setting.PropertyType).ConvertFromInvariantString((string)setting.DefaultValue);
+        }
+
+        /// <summary>
+        /// The first value a statement gives on the stand-in's own database.
+        /// </summary>
+        public string Scalar(string sql)
+        {
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + DatabasePath))
+            using (SqliteCommand cmd = new SqliteCommand(sql, db))
+            {
+                db.Open();
+                return Convert.ToString(cmd.ExecuteScalar());
+            }
         }
 
         public void Dispose()

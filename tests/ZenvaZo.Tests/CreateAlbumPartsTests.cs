@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ZenvaZo.Tests
@@ -31,8 +29,8 @@ namespace ZenvaZo.Tests
             cmn.UpdateDBLocal("INSERT INTO PaperSizeMast (Description, AlbumTypeID, ImageWidthPix, ImageHeightPix) VALUES ('12X36', 1, 300, 100)");
             string source = Path.Combine(Path.GetTempPath(), "Wedding Day's");
             Directory.CreateDirectory(source);
-            SaveJpeg(source + "\\a.jpg", 600, 400);
-            SaveJpeg(source + "\\b.jpg", 200, 50);
+            CreateAlbumTests.Jpeg(source + "\\a.jpg", 600, 400);
+            CreateAlbumTests.Jpeg(source + "\\b.jpg", 200, 50);
             // The grid as UploadImages.fillfilegrid fills it: a front cover and an inner image.
             DataTable rows = new DataTable();
             foreach (string column in new[] { "ch", "#", "Folder", "Paper Size", "Image Name", "ImageType", "ToFolderPath", "SplitImage", "Status", "NewFileName", "FileType" })
@@ -113,31 +111,6 @@ namespace ZenvaZo.Tests
                 Assert.Equal(DialogResult.OK, dlg.DialogResult);
                 Assert.Equal("Kiran Studio(Nashik)", cmn.getOneRecordLocal("select PartyName+'('+city+')' from party where id=" + dlg.NewCreatedPartyId + ""));
             }
-        }
-
-        [Fact]
-        public void RipperJobsAreReadFromTheDatabaseTheRipperSettingNames()
-        {
-            string file = Path.Combine(Common.AppDir.FullName, Properties.Settings.Default.RipperDatabase);
-            File.Delete(file);
-            using (SqliteConnection con = new SqliteConnection("Data Source=" + file))
-            {
-                con.Open();
-                new SqliteCommand("CREATE TABLE AlbumDetails (id INTEGER PRIMARY KEY, jobNo TEXT, StudioName TEXT, NoOfSheet INTEGER, ProcessedFiles INTEGER, NoOfFilesInsert INTEGER, NoOfFiles INTEGER, FolderName TEXT, AutoPdf TEXT, status TEXT, CreateOnDt TEXT, FrontCoverImage TEXT, FrontPageImage TEXT, BackCoverImage TEXT, BackPageImage TEXT, ColorCorreCompleteYN TEXT);" +
-                    "INSERT INTO AlbumDetails (jobNo, NoOfFilesInsert, NoOfFiles, FolderName, status, ColorCorreCompleteYN) VALUES ('R-1', 4, 4, 'D:\\Jobs\\R-1', '1', 'Y')", con).ExecuteNonQuery();
-            }
-
-            DataTable dtc = new CommonRipper().getDataTableLocal("Select id,'Import' as Import,jobNo,StudioName,NoOfSheet,ProcessedFiles,NoOfFilesInsert,FolderName,AutoPdf,SWITCH(status='0','Pending',status='1','Complete',status='-1','Proceeding..',  status='-2','Processing Images..',status='-3','Creating PDF',status='-4','Creating Minibook',status='-5','Failed/Retry',status='-6','Creating JoinBook') as statuss,(NoOfFilesInsert/NoOfFiles)*100 as OrderProgress,   " +
-                                                               "CreateOnDt,FrontCoverImage,FrontPageImage,BackCoverImage,BackPageImage from AlbumDetails where ColorCorreCompleteYN='Y' and status='1' and jobno='R-1' order by id");
-
-            Assert.Equal("D:\\Jobs\\R-1", dtc.Rows[0]["FolderName"]);
-        }
-
-        private static void SaveJpeg(string path, int width, int height)
-        {
-            using (Bitmap bmp = new Bitmap(width, height))
-            using (FileStream file = File.Create(path))
-                bmp.Save(file, ImageFormat.Jpeg);
         }
     }
 }

@@ -386,9 +386,9 @@ namespace ZenvaZo.Tests
                 ftp.Kill();
             }
             Assert.Equal(NewNames.OrderBy(n => n), Directory.GetFiles(remote).Select(Path.GetFileName).OrderBy(n => n));
-            string webId = ServerScalar("SELECT Id FROM albums WHERE AlbumID = '" + albumId + "'");
+            string webId = service.Scalar("SELECT Id FROM albums WHERE AlbumID = '" + albumId + "'");
             Assert.Equal(cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId), webId);
-            Assert.Equal("5", ServerScalar("SELECT count(*) FROM albumimages WHERE ImageParentId = " + webId));
+            Assert.Equal("5", service.Scalar("SELECT count(*) FROM albumimages WHERE ImageParentId = " + webId));
             Assert.Equal(albumId.Split('-')[0] + "-" + (int.Parse(albumId.Split('-')[1]) + 1).ToString("00000"), form.AlbumId);
         }
 
@@ -537,16 +537,7 @@ namespace ZenvaZo.Tests
                 ProgramFolder.DoEvents();
         }
 
-        private string ServerScalar(string sql)
-        {
-            using (SqliteConnection db = new SqliteConnection("Data Source=" + service.DatabasePath))
-            {
-                db.Open();
-                return Convert.ToString(new SqliteCommand(sql, db).ExecuteScalar());
-            }
-        }
-
-        private static void Jpeg(string path, int width, int height)
+        internal static void Jpeg(string path, int width, int height)
         {
             using (Bitmap bmp = new Bitmap(width, height))
             using (FileStream file = File.Create(path))

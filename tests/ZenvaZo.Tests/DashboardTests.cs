@@ -4,7 +4,6 @@ using System.IO;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ZenvaZo.Tests
@@ -31,8 +30,8 @@ namespace ZenvaZo.Tests
                 Common cmn = new Common();
                 // Nothing else queued for the dashboard.
                 cmn.UpdateDBLocal("DELETE FROM ImageUploaded");
-                string webOrderId = ServerScalar("INSERT INTO albums (CompId, partyId, AlbumID, AlbumName, jobno) VALUES (1, 1, 'A0001-DASH1', 'Dash Album', 'J1'); SELECT last_insert_rowid()");
-                ServerScalar("INSERT INTO albumimages (ImageParentId, PhotoName) VALUES (" + webOrderId + ", 'p1.jpg'), (" + webOrderId + ", 'p2.jpg')");
+                string webOrderId = service.Scalar("INSERT INTO albums (CompId, partyId, AlbumID, AlbumName, jobno) VALUES (1, 1, 'A0001-DASH1', 'Dash Album', 'J1'); SELECT last_insert_rowid()");
+                service.Scalar("INSERT INTO albumimages (ImageParentId, PhotoName) VALUES (" + webOrderId + ", 'p1.jpg'), (" + webOrderId + ", 'p2.jpg')");
                 cmn.UpdateDBLocal("INSERT INTO Party (PartyName, City) VALUES ('Dash Party', 'Agra')");
                 string party = cmn.getOneRecordLocal("Select max(Id) from Party");
                 string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -73,19 +72,9 @@ namespace ZenvaZo.Tests
                 Assert.NotEqual("", cmn.getOneRecordLocal("Select AlbumUploadCompleteDt from Uploads where TempAlbumID='A0001-DASH1'"));
                 Assert.NotEqual("", cmn.getOneRecordLocal("Select ValidTillDate from Uploads where TempAlbumID='A0001-DASH1'"));
                 Assert.Equal("", cmn.getOneRecordLocal("Select AlbumUploadCompleteDt from Uploads where TempAlbumID='A0001-DASH0'"));
-                Assert.NotEqual("", ServerScalar("SELECT UploadEnd_DateTime FROM albums WHERE Id = " + webOrderId));
-                Assert.Equal("5550100100", ServerScalar("SELECT MobileNo FROM smslog WHERE AlbumId = 'A0001-DASH1'"));
+                Assert.NotEqual("", service.Scalar("SELECT UploadEnd_DateTime FROM albums WHERE Id = " + webOrderId));
+                Assert.Equal("5550100100", service.Scalar("SELECT MobileNo FROM smslog WHERE AlbumId = 'A0001-DASH1'"));
                 ftp.Kill();
-            }
-        }
-
-        private string ServerScalar(string sql)
-        {
-            using (SqliteConnection db = new SqliteConnection("Data Source=" + service.DatabasePath))
-            using (SqliteCommand cmd = new SqliteCommand(sql, db))
-            {
-                db.Open();
-                return Convert.ToString(cmd.ExecuteScalar());
             }
         }
 
