@@ -91,9 +91,12 @@ namespace ZenvaZo
                         int dragPictureIndex = FindPictureBoxIndex(dragPicture);
                         if (currentPictureIndex != -1)
                         {
-                            // Moves the dragged picture to the drop target's position in the
-                            // panel.
+                            // The two pictures swap places and tags, as updateDBIndex swaps
+                            // their rows.
                             flowLayoutAlbumPanel.Controls.SetChildIndex(dragPicture, currentPictureIndex);
+                            flowLayoutAlbumPanel.Controls.SetChildIndex(currentPicture, dragPictureIndex);
+                            currentPicture.Tag = SelectedIndex;
+                            dragPicture.Tag = ReplaceIndex;
                             updateDBIndex(SelectedIndex, ReplaceIndex);
                         }
                     }
