@@ -681,6 +681,8 @@ namespace ZenvaZo
                 {
                     imgFontCover.Image.Dispose();
                     imgFontCover.Image = null;
+                    Common.FCBmp?.Dispose();
+                    Common.FCBmp = null;
                     imgFontCover.Refresh();
                     frontcover = false;
                     dgv_ImagesUpload.Rows[0].Cells[dgv_ImagesUpload_CellImageType].Value = "Inner Images";
@@ -711,6 +713,8 @@ namespace ZenvaZo
                 {
                     imgBackCover.Image.Dispose();
                     imgBackCover.Image = null;
+                    Common.BCBmp?.Dispose();
+                    Common.BCBmp = null;
                     imgBackCover.Refresh();
                     backcover = false;
                     dgv_ImagesUpload.Rows[dgv_ImagesUpload.Rows.Count - 1].Cells[dgv_ImagesUpload_CellImageType].Value = "Inner Images";
@@ -945,6 +949,8 @@ namespace ZenvaZo
                 {
                     imgFrontImage.Image.Dispose();
                     imgFrontImage.Image = null;
+                    Common.FIBmp?.Dispose();
+                    Common.FIBmp = null;
                     imgFrontImage.Refresh();
                     frontimage = false;
 
@@ -973,6 +979,8 @@ namespace ZenvaZo
                 {
                     imgBackImage.Image.Dispose();
                     imgBackImage.Image = null;
+                    Common.BIBmp?.Dispose();
+                    Common.BIBmp = null;
                     imgBackImage.Refresh();
                     backimage = false;
 

@@ -152,6 +152,9 @@ namespace ZenvaZo.Tests
             Assert.Null(Find<PictureBox>("imgBackImage").Image);
             Assert.Equal(Names(1, 0, 4, 2, 3), Cells(4));
             Assert.Equal(new[] { "Front Image", "Inner Images", "Inner Images", "Inner Images", "Back Cover" }, Cells(5));
+            // The emptied slot zooms nothing: its double click gives the empty slot's message.
+            Raise(Find<PictureBox>("imgBackImage"), "DoubleClick", EventArgs.Empty);
+            Assert.Equal(Resources.SelectImageToView, messages.Last());
         }
 
         [Fact]
