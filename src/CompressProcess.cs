@@ -43,7 +43,8 @@ namespace ZenvaZo
 
         #region Compression
         /// <summary>
-        /// Writes each row's file as its new name into
+        /// Writes each row's file as its new name (an inner page's named by its grid place, so that
+        /// name order is grid order) into
         /// Config folderpath \ localPath \ paper size _ to-folder (special characters removed),
         /// and its ImageUploaded row (status 0, display index = grid position) after deleting the
         /// album's earlier rows. The paper size is the first row's, looked up in PaperSizeMast for
@@ -88,6 +89,8 @@ namespace ZenvaZo
                     DataGridViewRow row = grid.Rows[i];
                     string source = Convert.ToString(row.Cells[CellFolder].Value) + "\\" + Convert.ToString(row.Cells[CellImageName].Value);
                     string photo = Convert.ToString(row.Cells[CellNewName].Value);
+                    if (Convert.ToString(row.Cells[CellImageType].Value) == "Inner Images")
+                        photo = (i + 1).ToString().PadLeft(3, '0') + Path.GetExtension(photo);
                     string fileType = Convert.ToString(row.Cells[CellFileType].Value) == "V" ? "V" : "I";
                     int width = 0, height = 0;
                     if (fileType == "V")

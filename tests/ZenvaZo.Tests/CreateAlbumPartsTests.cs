@@ -36,7 +36,7 @@ namespace ZenvaZo.Tests
             foreach (string column in new[] { "ch", "#", "Folder", "Paper Size", "Image Name", "ImageType", "ToFolderPath", "SplitImage", "Status", "NewFileName", "FileType" })
                 rows.Columns.Add(column);
             rows.Rows.Add("True", "1", source, "12X36", "a.jpg", "Front Cover", "Wedding Day's", "False", "", "FrontCover.jpg", "I");
-            rows.Rows.Add("True", "2", source, "12X36", "b.jpg", "Inner Images", "Wedding Day's", "False", "", "001.jpg", "I");
+            rows.Rows.Add("True", "2", source, "12X36", "b.jpg", "Inner Images", "Wedding Day's", "False", "", "002.jpg", "I");
             DataGridView grid = new DataGridView { AllowUserToAddRows = false, BindingContext = new BindingContext(), DataSource = rows };
             string localPath = "2026-01-02\\1_Party\\CP1_02-01-26_10.00.00";
 
@@ -45,7 +45,7 @@ namespace ZenvaZo.Tests
             cmn.UpdateDBLocal("INSERT INTO Uploads (Album_ID, TempAlbumID, Folder_Name, Files_Recieved) VALUES ('CP1', 'CP1', ?, 2)", localPath);
             DataTable images = cmn.getDataTableLocal("Select Photo, AlbumSizeHtWt, ToFolderPath, ImageWidthPix, ImageHeightPix, Up.Folder_Name as FolderName from ImageUploaded Im inner join Uploads Up on Im.TempAlbumID = Up.TempAlbumID Where Up.Files_Recieved >0 and Im.status = 0 and Im.TempAlbumID = 'CP1' order by DisplayIndex");
 
-            Assert.Equal(new object[] { "FrontCover.jpg", "001.jpg" }, new[] { images.Rows[0]["Photo"], images.Rows[1]["Photo"] });
+            Assert.Equal(new object[] { "FrontCover.jpg", "002.jpg" }, new[] { images.Rows[0]["Photo"], images.Rows[1]["Photo"] });
             int[][] sizes = { new[] { 150, 100 }, new[] { 200, 50 } };
             for (int i = 0; i < 2; i++)
             {

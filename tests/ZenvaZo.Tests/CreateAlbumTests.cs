@@ -332,16 +332,21 @@ namespace ZenvaZo.Tests
             Click("ImageProceed");
             Assert.Single(messages);
             Assert.True(Find<Button>("btnUpload").Enabled);
-            string[] photo = cmn.getDataTableLocal("Select Photo from ImageUploaded where TempAlbumID = ? order by DisplayIndex", form.AlbumId).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
-            Assert.Equal(NewNames, photo);
+            string[] photo = Photos();
+            Assert.Equal(Compressed, photo);
             Assert.All(photo, p => Assert.True(File.Exists(Common.CompressedFolderPath + "\\" + p)));
         }
 
         [Fact]
         public void PreviewWritesTheBookPageOfTheCompressedAlbumAsTheConfigFlagsSay()
         {
+            Jpeg(Path.Combine(photos, "IMG_30.jpg"), 300, 200);
+            Jpeg(Path.Combine(photos, "IMG_40.jpg"), 300, 200);
             SetSlots();
             Party();
+            // The inner pages IMG_20, IMG_30, IMG_40: IMG_30 moved first.
+            Select(3);
+            Click("btnUpSequence");
             Find<TextBox>("txtAlbumName").Text = "Wedding Day";
             cmn.UpdateDBLocal("UPDATE Config SET ShowCompNameinPreview = 'Y', ShowPartyNameinPreview = 'Y', ShowPartyNoinPreview = 'N'");
             Click("ImageProceed");
@@ -360,8 +365,9 @@ namespace ZenvaZo.Tests
             Assert.True(okShown);
             string page = File.ReadAllText(Path.Combine(Application.StartupPath, "AlbumPreview", "index.html"));
             string[] shown = System.Text.RegularExpressions.Regex.Matches(page, @"file:///[^']*\\([^'\\]+)'").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
-            Assert.Equal(new[] { "FrontCover.jpg", "FrontImage.jpg", "005.jpg", "BackImage.jpg", "BackCover.jpg" }, shown);
-            foreach (string expected in new[] { "Wedding Day", "5 Sheets", "var Albm = '12X18';", "Demo Photo Lab", "Springfield", "Walk-in Customer, Agra" })
+            Assert.Equal(new[] { "IMG_30.jpg", "IMG_20.jpg", "IMG_40.jpg" }, Cells(4).Skip(2).Take(3));
+            Assert.Equal(Photos(), shown);
+            foreach (string expected in new[] { "Wedding Day", "7 Sheets", "var Albm = '12X18';", "Demo Photo Lab", "Springfield", "Walk-in Customer, Agra" })
                 Assert.Contains(expected, page);
             Assert.DoesNotContain("5550100200", page);
         }
@@ -388,7 +394,7 @@ namespace ZenvaZo.Tests
                 Pump(() => cmn.getOneRecordLocal("Select AlbumUploadCompleteDt from Uploads where TempAlbumID = ?", albumId) != "" && !DashboardUploadProcess.IsBusy);
                 ftp.Kill();
             }
-            Assert.Equal(NewNames.OrderBy(n => n), Directory.GetFiles(remote).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(Compressed.OrderBy(n => n), Directory.GetFiles(remote).Select(Path.GetFileName).OrderBy(n => n));
             string webId = service.Scalar("SELECT Id FROM albums WHERE AlbumID = '" + albumId + "'");
             Assert.Equal(cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId), webId);
             Assert.Equal("5", service.Scalar("SELECT count(*) FROM albumimages WHERE ImageParentId = " + webId));
@@ -453,8 +459,13 @@ namespace ZenvaZo.Tests
         private static readonly string[] Natural = { "IMG_1.jpg", "IMG_2.jpg", "img_3.JPG", "IMG_10.jpg", "IMG_20.jpg" };
         private static readonly string[] Roles = { "Front Cover", "Front Image", "Inner Images", "Back Image", "Back Cover" };
         private static readonly string[] NewNames = { "FrontCover.jpg", "FrontImage.jpg", "005.jpg", "BackImage.jpg", "BackCover.jpg" };
+        /// <summary>The compressed album's files: an inner page is named by its place.</summary>
+        private static readonly string[] Compressed = { "FrontCover.jpg", "FrontImage.jpg", "003.jpg", "BackImage.jpg", "BackCover.jpg" };
 
         private static string[] Names(params int[] order) => order.Select(i => Natural[i]).ToArray();
+
+        /// <summary>The album's ImageUploaded photos in display order.</summary>
+        private string[] Photos() => cmn.getDataTableLocal("Select Photo from ImageUploaded where TempAlbumID = ? order by DisplayIndex", form.AlbumId).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
 
         private DataGridView Grid => Find<DataGridView>("dgv_ImagesUpload");
 
