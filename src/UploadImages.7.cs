@@ -141,6 +141,7 @@ namespace ZenvaZo
 
                 double totalImageSizeUncommpressed, totalImageSizeCommpressed;
                 GetSelectedFileSize(TempID, out totalImageSizeUncommpressed, out totalImageSizeCommpressed);
+                if (backgroundWorker1.CancellationPending) return;
                 _orderWebId = insertOrder(Convert.ToInt32(Common.CompId), Convert.ToInt32(SelectedPartyID), TempID, Album_Pin, objDatetime.CurrentDateTime, Common.WorkingServer, folderName, noofFilesSelected, noofFilesSelected, totalImageSizeCommpressed, totalImageSizeUncommpressed,
                     Convert.ToInt32(selectedOptions[5]), selectedOptions[3], AlbumType, selectedOptions[0], txtJobNo.Text, objDatetime.CurrentDateTime, chkCompShow.Checked ? "Y" : "N", chkPartyShow.Checked ? "Y" : "N",
                     AlbumHasVideo, FirstWhiteVideoPath, LastWhiteVideoPath, string.IsNullOrEmpty(ripperJobNo) ? "N" : "Y", ripperJobNo, txtTempAlbumIDSrlNo.Text);

@@ -429,6 +429,17 @@ namespace ZenvaZo.Tests
             Assert.EndsWith("_Order canceled by user while processing!", cmn.getOneRecordLocal("Select Remarks from Uploads where TempAlbumID = ?", albumId));
             Assert.Empty(master.MdiChildren.OfType<Dashbord>());
             Assert.Equal(0, Grid.Rows.Count);
+            // Nothing was registered, here or with the service: the next album proceeds with the id shown.
+            Assert.Equal("0", cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId));
+            Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from albums where Album_ID = ?", albumId));
+            Assert.Equal("0", service.Scalar("SELECT count(*) FROM albums WHERE AlbumID = '" + albumId + "'"));
+            messages.Clear();
+            Pick("ddlAlbumType", "Wedding");
+            SetSlots();
+            Party();
+            Click("ImageProceed");
+            Assert.Equal(new[] { Resources.AlbumFolderAlreadyCreated }, messages);
+            Assert.True(Find<Button>("btnUpload").Enabled);
         }
 
         [Fact]
