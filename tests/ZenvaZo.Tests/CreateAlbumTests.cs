@@ -439,6 +439,7 @@ namespace ZenvaZo.Tests
             Party();
             Click("ImageProceed");
             Assert.Equal(new[] { Resources.AlbumFolderAlreadyCreated }, messages);
+            Assert.Equal(Compressed, Photos());
             Assert.True(Find<Button>("btnUpload").Enabled);
         }
 
