@@ -126,7 +126,8 @@ namespace ZenvaZo
         /// <summary>
         /// Registers the album with the web service (insertOrder) and writes its local Uploads and
         /// albums rows, which the dashboard's background upload reads. A refused album leaves no
-        /// Uploads row and stops the upload with its message.
+        /// Uploads row and stops the upload with its message; one cancelled before it is
+        /// registered leaves none either, so the next album can take its id.
         /// </summary>
         private void saveWebOrderId(string TempID, int noofFilesSelected)
         {
@@ -141,7 +142,11 @@ namespace ZenvaZo
 
                 double totalImageSizeUncommpressed, totalImageSizeCommpressed;
                 GetSelectedFileSize(TempID, out totalImageSizeUncommpressed, out totalImageSizeCommpressed);
-                if (backgroundWorker1.CancellationPending) return;
+                if (backgroundWorker1.CancellationPending)
+                {
+                    _cmn.UpdateDBLocal("DELETE FROM Uploads WHERE Id = ?", uploadsId);
+                    return;
+                }
                 _orderWebId = insertOrder(Convert.ToInt32(Common.CompId), Convert.ToInt32(SelectedPartyID), TempID, Album_Pin, objDatetime.CurrentDateTime, Common.WorkingServer, folderName, noofFilesSelected, noofFilesSelected, totalImageSizeCommpressed, totalImageSizeUncommpressed,
                     Convert.ToInt32(selectedOptions[5]), selectedOptions[3], AlbumType, selectedOptions[0], txtJobNo.Text, objDatetime.CurrentDateTime, chkCompShow.Checked ? "Y" : "N", chkPartyShow.Checked ? "Y" : "N",
                     AlbumHasVideo, FirstWhiteVideoPath, LastWhiteVideoPath, string.IsNullOrEmpty(ripperJobNo) ? "N" : "Y", ripperJobNo, txtTempAlbumIDSrlNo.Text);

@@ -426,11 +426,10 @@ namespace ZenvaZo.Tests
 
             Assert.Equal(Resources.UploadWillTerminate + Environment.NewLine + Resources.CancelUpload, messages.Single());
             Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from ImageUploaded where TempAlbumID = ?", albumId));
-            Assert.EndsWith("_Order canceled by user while processing!", cmn.getOneRecordLocal("Select Remarks from Uploads where TempAlbumID = ?", albumId));
             Assert.Empty(master.MdiChildren.OfType<Dashbord>());
             Assert.Equal(0, Grid.Rows.Count);
-            // Nothing was registered, here or with the service: the next album proceeds with the id shown.
-            Assert.Equal("0", cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId));
+            // Nothing was registered, here or with the service: the next album takes the id shown and is sent whole.
+            Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from Uploads where TempAlbumID = ?", albumId));
             Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from albums where Album_ID = ?", albumId));
             Assert.Equal("0", service.Scalar("SELECT count(*) FROM albums WHERE AlbumID = '" + albumId + "'"));
             messages.Clear();
@@ -438,9 +437,15 @@ namespace ZenvaZo.Tests
             SetSlots();
             Party();
             Click("ImageProceed");
-            Assert.Equal(new[] { Resources.AlbumFolderAlreadyCreated }, messages);
-            Assert.Equal(Compressed, Photos());
-            Assert.True(Find<Button>("btnUpload").Enabled);
+            Assert.Empty(messages);
+            Assert.Equal(albumId, form.AlbumId);
+            using (Process ftp = DashboardTests.StartFtpServer(service.FtpPort, Directory.CreateDirectory(Path.Combine(photos, "ftp")).FullName))
+            {
+                Click("btnUpload");
+                Pump(() => cmn.getOneRecordLocal("Select AlbumUploadCompleteDt from Uploads where TempAlbumID = ?", albumId) != "" && !DashboardUploadProcess.IsBusy);
+                ftp.Kill();
+            }
+            Assert.Equal("5", cmn.getOneRecordLocal("Select File_Uploaded from Uploads where TempAlbumID = ?", albumId));
         }
 
         [Fact]
