@@ -6,6 +6,7 @@ namespace ZenvaZo.Tests
     /// <summary>
     /// Given Access statements run through Common on the local database and give Access's answers.
     /// </summary>
+    [Collection("AlbumService")]
     public class CommonTests
     {
         private readonly Common cmn = new Common();

@@ -13,6 +13,7 @@ namespace ZenvaZo.Tests
     /// <summary>
     /// The pieces the Create Album screen rests on, called as UploadImages calls them.
     /// </summary>
+    [Collection("AlbumService")]
     public class CreateAlbumPartsTests
     {
         private readonly Common cmn = new Common();

@@ -3,6 +3,7 @@ using Xunit;
 
 namespace ZenvaZo.Tests
 {
+    [Collection("AlbumService")]
     public class MasterTests
     {
         [Fact]

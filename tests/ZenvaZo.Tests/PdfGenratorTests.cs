@@ -4,6 +4,7 @@ using Xunit;
 
 namespace ZenvaZo.Tests
 {
+    [Collection("AlbumService")]
     public class PdfGenratorTests
     {
         [Fact]

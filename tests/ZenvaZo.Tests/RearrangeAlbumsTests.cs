@@ -8,6 +8,7 @@ using Xunit;
 
 namespace ZenvaZo.Tests
 {
+    [Collection("AlbumService")]
     public class RearrangeAlbumsTests
     {
         private readonly Common cmn = new Common();

@@ -40,10 +40,14 @@ namespace ZenvaZo.Tests
         {
             ZenvaZoWebService aws = new ZenvaZoWebService();
             string result = null;
+            // Without a context the event comes on a pool thread, not on this one, which waits for it.
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             using (ManualResetEventSlim done = new ManualResetEventSlim())
             {
                 aws.CheckAlbumIdDuplicateCompleted += (sender, e) => { result = e.Error == null ? e.Result : e.Error.Message; done.Set(); };
                 aws.CheckAlbumIdDuplicateAsync("A00019901-00001");
+                SynchronizationContext.SetSynchronizationContext(context);
                 Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
             }
             Assert.Equal("0", result);
