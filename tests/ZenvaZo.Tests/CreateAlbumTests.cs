@@ -562,7 +562,7 @@ namespace ZenvaZo.Tests
             }
         }
 
-        private static void Pump(Func<bool> done, int seconds = 90)
+        internal static void Pump(Func<bool> done, int seconds = 90)
         {
             for (DateTime until = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < until; Thread.Sleep(20))
                 ProgramFolder.DoEvents();

@@ -53,12 +53,7 @@ namespace ZenvaZo.Tests
                 {
                     master.Show();
                     master.ShowDashboard();
-                    DateTime until = DateTime.Now.AddSeconds(90);
-                    while (DateTime.Now < until && (cmn.getOneRecordLocal("Select count(*) from ImageUploaded") != "0" || DashboardUploadProcess.IsBusy))
-                    {
-                        ProgramFolder.DoEvents();
-                        Thread.Sleep(50);
-                    }
+                    CreateAlbumTests.Pump(() => cmn.getOneRecordLocal("Select count(*) from ImageUploaded") == "0" && !DashboardUploadProcess.IsBusy);
                     Thread.Sleep(500);
                     Application.DoEvents();
                     master.Close();

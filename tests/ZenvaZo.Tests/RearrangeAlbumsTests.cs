@@ -1,5 +1,3 @@
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,9 +21,7 @@ namespace ZenvaZo.Tests
             for (int i = 1; i <= 4; i++)
             {
                 Directory.CreateDirectory(download + "\\RA" + i);
-                using (Bitmap cover = new Bitmap(i * 10, 10))
-                using (FileStream file = File.Create(download + "\\RA" + i + "\\FrontCover.jpg"))
-                    cover.Save(file, ImageFormat.Jpeg);
+                CreateAlbumTests.Jpeg(download + "\\RA" + i + "\\FrontCover.jpg", i * 10, 10);
                 cmn.UpdateDBLocal("INSERT INTO Uploads (Album_ID, AlbumArrangeID) VALUES ('RA" + i + "', " + arrange[i - 1] + ")");
             }
 
