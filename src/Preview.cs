@@ -139,7 +139,7 @@ namespace ZenvaZo
                     while (i < files.Length - 4)
                     {
                         phoneNo = phoneNo + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
-                        if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImge.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
+                        if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImage.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
                         {
                             phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
                         }
@@ -153,7 +153,7 @@ namespace ZenvaZo
                     {
                         phoneNo = phoneNo + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
 
-                        if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImge.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
+                        if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImage.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
                         {
                             phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
                         }
@@ -172,16 +172,11 @@ namespace ZenvaZo
                     }
                 }
               
-                // An odd file count gets one extra page so that left and right pages still pair up
-                // before the closing page below.
+                // An odd file count gets one blank page so that left and right pages still pair up
+                // before the closing page below, which holds the last video when there is one.
                 if (files.Length % 2 != 0)
                 {
-                    if (!String.IsNullOrEmpty(lastWPVideoPath))
-                    {
-                        phoneNo = phoneNo + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='../../Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
-                    }
-                    else
-                        phoneNo += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    phoneNo += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 }
                 
                 if (!String.IsNullOrEmpty(lastWPVideoPath))
@@ -307,13 +302,12 @@ namespace ZenvaZo
                 }
                 RplaceInFile(fileName, phoneNo, phoneNoR);
 
-                // An empty value or "0" means no sound, so phoneNo and phoneNoR still hold the
-                // phone values from above. Because that marker is already replaced, the call after
-                // this block then normally changes nothing and the template's default music URL
-                // stays.
+                // An empty value or "0" means no sound: the template's default music URL is then
+                // blanked, so no music plays.
+                phoneNoR = "http://music-host.example/AlbumSoundFile/DefaultSound/1.mp3";
+                phoneNo = "";
                 if (!String.IsNullOrEmpty(AlbumBGSound) && AlbumBGSound != "0")
                 {
-                    phoneNoR = "http://music-host.example/AlbumSoundFile/DefaultSound/1.mp3";
                     // "9" selects the file at BGSoundPath. Any other value is an ID in
                     // AlbumBGMusic, and text that does not parse becomes ID 0. Only the parsed
                     // integer reaches the query.
@@ -373,7 +367,6 @@ namespace ZenvaZo
 
         private void Preview_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Dispose();
             GC.Collect();
             GC.WaitForPendingFinalizers();
             GC.SuppressFinalize(this);

@@ -384,7 +384,7 @@ namespace ZenvaZo
                         {
                             comp1 = comp1 + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
                         }
-                        if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImge.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
+                        if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImage.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
                         {
                             if (ColFiles[i].Extension == ".mp4")
                             {
@@ -411,7 +411,7 @@ namespace ZenvaZo
                         {
                             comp1 = comp1 + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
                         }
-                        if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImge.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
+                        if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImage.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
                         {
                             if (ColFiles[i].Extension == ".mp4")
                             {
@@ -434,15 +434,10 @@ namespace ZenvaZo
                         comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[ColFiles.Length - 3].Name + "' width='100%' height='100%'></div>";
                 }
 
+                // An odd count gets a blank page; the last video, if any, follows once below.
                 if (ColFiles.Length % 2 != 0)
                 {
-
-                    if (!string.IsNullOrEmpty(lastWPVideoPath))
-                    {
-                        comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
-                    }
-                    else
-                        comp1 += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    comp1 += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 }
 
                 // for last part of like last video file
@@ -518,9 +513,11 @@ namespace ZenvaZo
                 }
                 RplaceInFile(indexHtmlPath, comp1, comp2);
 
+                // No sound blanks the default music URL, so no music plays.
+                comp2 = "http://zenvazo.example/AlbumSoundFile/DefaultSound/1.mp3";
+                comp1 = "";
                 if (!string.IsNullOrEmpty(AlbumBGSound) && AlbumBGSound!="0")
                 {
-                    comp2 = "http://zenvazo.example/AlbumSoundFile/DefaultSound/1.mp3";
                     if (AlbumBGSound.Equals("9"))
                     {
                         comp1 = "file:///"+BGSoundPath;

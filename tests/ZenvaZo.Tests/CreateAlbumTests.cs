@@ -370,6 +370,8 @@ namespace ZenvaZo.Tests
             foreach (string expected in new[] { "Wedding Day", "7 Sheets", "var Albm = '12X18';", "Demo Photo Lab", "Springfield", "Walk-in Customer, Agra" })
                 Assert.Contains(expected, page);
             Assert.DoesNotContain("5550100200", page);
+            // No music was chosen: the template's default music is not played.
+            Assert.DoesNotContain("music-host.example", page);
         }
 
         [Fact]
