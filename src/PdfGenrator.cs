@@ -43,10 +43,10 @@ namespace ZenvaZo
                     string AlbumDate = Convert.ToString(dt.Rows[0]["Album_UploadDate"]);
                     string FeedbackBy = Convert.ToString(dt.Rows[0]["Comment_By"]);
                     string FeedbackOn = Convert.ToString(dt.Rows[0]["Cmnt_InsrtDate"]);
-                    // Comment holds pipe-separated sections, read below as indexes 0 to 3. For
-                    // example, "a|b|c|d" gives four parts. Fewer than four parts makes a later
-                    // index throw, and a null comment yields a single empty part.
-                    string[] Feedback = Convert.ToString(dt.Rows[0]["Comment"]).Split('|');
+                    // Comment holds pipe-separated sections, read below as indexes 0 to 4, one for
+                    // each part of the album from the front cover to the back cover. The pipes added
+                    // give a missing section, or a comment not yet made, an empty part.
+                    string[] Feedback = (Convert.ToString(dt.Rows[0]["Comment"]) + "||||").Split('|');
 
                     // Every row's colspans, counting cells still spanning down from earlier rows,
                     // must add up to 7, or later cells shift into the wrong row.
@@ -331,7 +331,7 @@ namespace ZenvaZo
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
-                    cell1 = new PdfPCell(new Phrase(Feedback[0], Regularbig));
+                    cell1 = new PdfPCell(new Phrase(Feedback[4], Regularbig));
                     cell1.PaddingTop = 5f;
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
@@ -368,6 +368,8 @@ namespace ZenvaZo
             }
             catch (IOException)
             {
+                // The sheet was not written: the caller shows why.
+                throw;
             }
         }
 

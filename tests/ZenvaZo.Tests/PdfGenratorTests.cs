@@ -23,13 +23,23 @@ namespace ZenvaZo.Tests
             string text = PdfText(pdf);
             foreach (string expected in new[] { "Lab One", "Wedding Day", "PDF1", "Verma Photos", "Ravi", "Cover fine", "Image sharp", "Pages warm", "Back plain" })
                 Assert.Contains(expected, text);
+
+            // An album with no comment yet gets its sheet too, the feedback left empty.
+            cmn.UpdateDBLocal("INSERT INTO Uploads (Album_ID, Album_Name, PartyId) VALUES ('PDF2', 'Birthday', (Select max(Id) from Party))");
+            new PdfGenrator().CreateOdredFile("PDF2", new FileInfo(pdf));
+            Assert.Contains("Birthday", PdfText(pdf));
         }
 
         [Fact]
-        public void AnAlbumThatIsNotThereFails()
+        public void AnAlbumThatIsNotThereOrAFileThatCannotBeWrittenFails()
         {
             ProgramFolder.Prepare();
             Assert.ThrowsAny<System.Exception>(() => new PdfGenrator().CreateOdredFile("NOSUCH", new FileInfo(Path.Combine(Path.GetTempPath(), "NOSUCH.pdf"))));
+
+            // The file is held open by another program: the error reaches the caller.
+            string held = Path.Combine(Path.GetTempPath(), "HELD.pdf");
+            using (new FileStream(held, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+                Assert.ThrowsAny<IOException>(() => new PdfGenrator().CreateOdredFile("NOSUCH", new FileInfo(held)));
         }
 
         private static string PdfText(string pdf)
