@@ -160,6 +160,9 @@ namespace ZenvaZo
             this.KeyPreview = true;
             // The caller sees OK however the dialog is closed.
             DialogResult = DialogResult.OK;
+            // The covers are let go, so their files are not held while the program runs on.
+            foreach (PictureBox picture in flowLayoutAlbumPanel.Controls)
+                picture.Image.Dispose();
             GC.Collect();
             GC.WaitForPendingFinalizers();
             GC.SuppressFinalize(this);
