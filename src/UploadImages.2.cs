@@ -38,7 +38,7 @@ namespace ZenvaZo
                 Stopwatch stopWatch = new Stopwatch();
                 if (_freshRec)
                 {
-                    lblMsg.Text = Properties.Resources.WaitImageProcessing;
+                    this.Invoke((MethodInvoker)delegate { lblMsg.Text = Properties.Resources.WaitImageProcessing; });
                     // CompressionValue has to be stored as a whole number, or Convert.ToInt64
                     // throws.
                     long zipfileSize = Convert.ToInt64(_cmn.getOneRecordLocal("Select CompressionValue from config"));

@@ -113,9 +113,10 @@ namespace ZenvaZo
                         int parentIdintbl = Convert.ToInt32(albumobj.AlbumParenID);
                         albumobj.Dispose();
                         // Re-runs the validity handler so TotalValidityDays, ValidityID and the
-                        // quota label are refreshed after the album is registered. Passing nulls
-                        // works because that handler never reads its arguments.
-                        ddlalbumvalidity_SelectedIndexChanged(null, null);
+                        // quota label are refreshed after the album is registered, on the UI
+                        // thread. Passing nulls works because that handler never reads its
+                        // arguments.
+                        this.Invoke((MethodInvoker)delegate { ddlalbumvalidity_SelectedIndexChanged(null, null); });
                         return parentIdintbl;
                     }
                     else
@@ -156,7 +157,8 @@ namespace ZenvaZo
                         {
                             TotalsizeUn += fileinfo.Length;
                         }
-                        // Keeps the form responsive while many rows are checked on the UI thread.
+                        // An upload runs this on its worker thread, where this pumps none of the
+                        // form's messages.
                         Application.DoEvents();
                     }
                 }

@@ -924,26 +924,12 @@ namespace ZenvaZo
         {
             try
             {
-                // AlluploadFunctions touches controls, so it is run through Invoke on the UI
-                // thread. The worker thread blocks until it returns.
-                if (this.InvokeRequired)
-                {
-                    this.Invoke((MethodInvoker)delegate
-                    {
-                        // The argument must be the object[] built in btnUpload_Click.
-                        object[] parameters = e.Argument as object[];
+                // AlluploadFunctions runs on this worker thread, so the form stays responsive and
+                // a cancel is seen at its checks. The parts that touch controls go through Invoke
+                // to the UI thread. The argument must be the object[] built in btnUpload_Click.
+                object[] parameters = e.Argument as object[];
 
-                        AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
-                    });
-
-                }
-                else
-                {
-
-                    object[] parameters = e.Argument as object[];
-
-                    AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
-                }
+                AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
             }
             catch (Exception)
             {
@@ -1016,19 +1002,25 @@ namespace ZenvaZo
                 // checkboxes keep their state.
                 if (backgroundWorker1.CancellationPending)
                     return;
-                GetNewFtpRecords();
+                this.Invoke((MethodInvoker)delegate
+                {
+                    GetNewFtpRecords();
 
-                chkFWPVideo.Checked = false;
-                chkFWPVideo.Visible = false;
-                chkLWPVideo.Checked = false;
-                chkLWPVideo.Visible = false;
-                // A fresh album id is fetched for the next album only after a completed run.
-                SetTempAlbumID();
+                    chkFWPVideo.Checked = false;
+                    chkFWPVideo.Visible = false;
+                    chkLWPVideo.Checked = false;
+                    chkLWPVideo.Visible = false;
+                    // A fresh album id is fetched for the next album only after a completed run.
+                    SetTempAlbumID();
+                });
             }
             catch (Exception ex)
             {
                 // Errors are shown rather than rethrown, so the worker still completes normally.
-                MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                });
             }
         }
     }

@@ -6,7 +6,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -410,19 +412,13 @@ namespace ZenvaZo.Tests
             string albumId = form.AlbumId;
             Common.LicenseValid = true;
             answer = DialogResult.Yes;
-            // Cancel is clicked while the upload saves the album (the form takes clicks there), before the server has it.
-            Action cancel = null;
-            cancel = () =>
-            {
-                string webId = cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId);
-                if (webId == "0")
-                    Click("btnCancel");
-                else if (webId == "")
-                    form.BeginInvoke(cancel);
-            };
-            form.BeginInvoke(cancel);
+            // The service is slow to answer while the upload saves the album: the form takes the Cancel click meanwhile,
+            // and the service answers once the cancel is asked for, before the server has the album.
+            Thread slow = HoldService(() => Worker.CancellationPending);
             Click("btnUpload");
+            Click("btnCancel");
             Pump(() => !Worker.IsBusy);
+            slow.Join();
 
             Assert.Equal(Resources.UploadWillTerminate + Environment.NewLine + Resources.CancelUpload, messages.Single());
             Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from ImageUploaded where TempAlbumID = ?", albumId));
@@ -560,6 +556,34 @@ namespace ZenvaZo.Tests
                     f.DialogResult = answer;
                 }
             }
+        }
+
+        /// <summary>
+        /// Sends the web-service stand-in, which answers one call at a time, a call short of its last byte, so that the
+        /// calls after it wait; the returned thread sends that byte once release is true (or after 20 s).
+        /// </summary>
+        private Thread HoldService(Func<bool> release)
+        {
+            Uri url = new Uri(service.Url);
+            byte[] call = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GetCurrentDateTimeDetails xmlns=\"http://zenvazo.com/\" /></soap:Body></soap:Envelope>");
+            byte[] head = Encoding.ASCII.GetBytes("POST " + url.AbsolutePath + " HTTP/1.1\r\nHost: " + url.Authority + "\r\nContent-Type: text/xml; charset=utf-8\r\nSOAPAction: \"http://zenvazo.com/GetCurrentDateTimeDetails\"\r\nConnection: close\r\nContent-Length: " + call.Length + "\r\n\r\n");
+            TcpClient client = new TcpClient(url.Host, url.Port);
+            NetworkStream stream = client.GetStream();
+            stream.Write(head, 0, head.Length);
+            stream.Write(call, 0, call.Length - 1);
+            // The stand-in takes the call up before the program's own.
+            Thread.Sleep(200);
+            Thread held = new Thread(() =>
+            {
+                for (DateTime until = DateTime.Now.AddSeconds(20); !release() && DateTime.Now < until; Thread.Sleep(20))
+                {
+                }
+                stream.Write(call, call.Length - 1, 1);
+                new StreamReader(stream).ReadToEnd();
+                client.Close();
+            });
+            held.Start();
+            return held;
         }
 
         internal static void Pump(Func<bool> done, int seconds = 90)
