@@ -72,9 +72,10 @@ namespace ZenvaZo
                             // Images are read by TempAlbumID with surrounding spaces removed from
                             // AlbumId.
                             string jsonData = getOrdersImages(AlbumId.Trim());
-                            // The same payload is resent for as long as the service answers
-                            // exactly "false". Only a different reply or an exception ends the
-                            // loop, and an exception is logged and swallowed below.
+                            // The same payload is resent, after a pause, for as long as the
+                            // service answers exactly "false" and the upload is not cancelled.
+                            // Only a different reply, a cancel or an exception ends the loop, and
+                            // an exception is logged and swallowed below.
                             do
                             {
                                 ServicePointManager.Expect100Continue = false;
@@ -87,9 +88,10 @@ namespace ZenvaZo
                                     if (isJsonData.Trim().Equals("false"))
                                     {
                                         _cmn.AddLog("AlbumImages Insert Problem:", SyncSoruce);
+                                        Thread.Sleep(3000);
                                     }
                                 }
-                            } while (isJsonData.Equals("false"));
+                            } while (isJsonData.Equals("false") && !backgroundWorker1.CancellationPending);
                         }
                         catch (Exception ex)
                         {
