@@ -773,8 +773,8 @@ namespace ZenvaZo
         }
 
         /// <summary>
-        /// Index 0, the placeholder and "None" hide the play button. "Custom" asks for an upload.
-        /// Any other entry plays BGMusic\&lt;ID&gt;.mp3 under AppDir.
+        /// Index 0, the placeholder and "None" clear the music and hide the play button. "Custom"
+        /// asks for an upload. Any other entry plays BGMusic\&lt;ID&gt;.mp3 under AppDir.
         /// </summary>
         private void cmbBGSound_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -828,6 +828,8 @@ namespace ZenvaZo
                 }
                 else
                 {
+                    BGSoundID = "";
+                    bgsoundpath = "";
                     btnPlayBgSound.Visible = false;
                 }
 

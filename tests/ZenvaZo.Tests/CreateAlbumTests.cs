@@ -381,6 +381,9 @@ namespace ZenvaZo.Tests
             cmn.UpdateDBLocal("DELETE FROM ImageUploaded");
             SetSlots();
             Party();
+            // Music chosen, then taken back: the album goes without it.
+            Pick("cmbBGSound", "Soft Piano");
+            Pick("cmbBGSound", Resources.PleaseSelect);
             Click("ImageProceed");
             string albumId = form.AlbumId;
             Click("btnUpload");
@@ -400,6 +403,7 @@ namespace ZenvaZo.Tests
             string webId = service.Scalar("SELECT Id FROM albums WHERE AlbumID = '" + albumId + "'");
             Assert.Equal(cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId), webId);
             Assert.Equal("5", service.Scalar("SELECT count(*) FROM albumimages WHERE ImageParentId = " + webId));
+            Assert.Equal("0", service.Scalar("SELECT AlbumBgMusicID FROM albums WHERE Id = " + webId));
             Assert.Equal(albumId.Split('-')[0] + "-" + (int.Parse(albumId.Split('-')[1]) + 1).ToString("00000"), form.AlbumId);
         }
 
