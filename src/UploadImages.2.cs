@@ -619,10 +619,9 @@ namespace ZenvaZo
                                 int sno = folder;
                                 if (fff.Extension.ToLower().Equals(".mp4"))
                                 {
-                                    // Folder is always the selected root folder, even when a job
-                                    // scan found the file in a subfolder. Only the bare file name
-                                    // is kept.
-                                    imagesInfo.Rows.Add(true, folder++, fn,
+                                    // Folder is the file's own folder, a subfolder of the selected
+                                    // one when a job scan found it there, beside the bare file name.
+                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
                                                         ddlAlbumSize.Text,
                                                         fff.Name,
                                                         "Inner Images", 
@@ -633,7 +632,7 @@ namespace ZenvaZo
                                 }
                                 else
                                 {
-                                    imagesInfo.Rows.Add(true, folder++, fn,
+                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
                                                         ddlAlbumSize.Text,
                                                         fff.Name,
                                                         "Inner Images", 

@@ -458,6 +458,9 @@ namespace ZenvaZo.Tests
                     "DELETE FROM AlbumDetails WHERE jobNo = 'R-9'; INSERT INTO AlbumDetails (jobNo, StudioName, NoOfFilesInsert, NoOfFiles, FolderName, status, FrontCoverImage, FrontPageImage, BackCoverImage, BackPageImage, ColorCorreCompleteYN) " +
                     "VALUES ('R-9', 'Walk-in Customer', 5, 5, '" + photos + "', '1', 'IMG_2.jpg', 'IMG_1.jpg', 'IMG_10.jpg', 'img_3.JPG', 'Y')", con).ExecuteNonQuery();
             }
+            // A job's images may lie in subfolders of its folder: its back cover does here.
+            Directory.CreateDirectory(Path.Combine(photos, "Sheets"));
+            File.Move(Path.Combine(photos, "IMG_10.jpg"), Path.Combine(photos, "Sheets", "IMG_10.jpg"));
             using (Master ripper = new Master("R-9"))
             {
                 ripper.Show();
