@@ -867,8 +867,8 @@ namespace ZenvaZo
                         {
                             // Rows locked at the top cannot be entered. With a front cover and
                             // front image, rows 0 and 1 are fixed, so the selection must be at row
-                            // 3 or lower to move up.
-                            if (((!frontcover) && (!frontimage) && rindex > 0) || ((frontcover) && (!frontimage) && rindex > 1) || ((frontcover && frontimage) && rindex > 2))
+                            // 3 or lower to move up. A front image alone is row 0.
+                            if (((!frontcover) && (!frontimage) && rindex > 0) || ((frontcover) && (!frontimage) && rindex > 1) || ((!frontcover) && (frontimage) && rindex > 1) || ((frontcover && frontimage) && rindex > 2))
                             {
                                 for (int i = 0; i < dgv_ImagesUpload.Columns.Count; i++)
                                 {
@@ -913,8 +913,9 @@ namespace ZenvaZo
                         if ((rindex == 0 && !frontcover) || (rindex == 1 && !frontimage) || (rindex > 1))
                         {
                             // The row below must not be a locked back row. With a back cover and
-                            // back image in 10 rows, only rows up to 6 can move down.
-                            if (((!backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 1)) || ((backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((backcover && backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 3)))
+                            // back image in 10 rows, only rows up to 6 can move down. A back image
+                            // alone is the last row.
+                            if (((!backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 1)) || ((backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((!backcover) && (backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((backcover && backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 3)))
                             {
                                 for (int i = 0; i < dgv_ImagesUpload.Columns.Count; i++)
                                 {

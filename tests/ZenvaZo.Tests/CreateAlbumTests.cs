@@ -137,6 +137,17 @@ namespace ZenvaZo.Tests
             Select(3);
             Click("btnDownSequence");
             Assert.Equal(Natural, Cells(4));
+
+            // With the covers removed, the front and back images lead and close, and the rows between still move.
+            Drop(1, "imgFrontImage");
+            Drop(3, "imgBackImage");
+            Raise(Find<PictureBox>("pictFCDel"), "Click", EventArgs.Empty);
+            Raise(Find<PictureBox>("pictBCDel"), "Click", EventArgs.Empty);
+            Select(2);
+            Click("btnUpSequence");
+            Select(2);
+            Click("btnDownSequence");
+            Assert.Equal(Names(1, 2, 4, 0, 3), Cells(4));
         }
 
         [Fact]
