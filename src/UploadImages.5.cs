@@ -243,8 +243,11 @@ namespace ZenvaZo
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                pnlloadfiles.Visible = false;
+                ImageProceed.Enabled = true;
+                MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

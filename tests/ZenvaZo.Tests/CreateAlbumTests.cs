@@ -327,7 +327,12 @@ namespace ZenvaZo.Tests
             Click("ImageProceed");
             aws.updateAlbumQuotaSingleValidity(1, 1, 3);
             Click("ImageProceed");
-            Assert.Equal(new[] { Resources.SelectFrontCoverBackCover, Resources.SelectParty, Resources.SelectFrontImage, "Your Album Quota has Expired For '1 Year', Contact : +91-5550100100,0101 for renewal.", Resources.SelectBackImage }, messages);
+            // An album type without validity plans leaves none to pick: Proceed shows the error that stops it.
+            cmn.UpdateDBLocal("DELETE FROM AlbumValidityPlan WHERE AlbumTypeID = 2");
+            Pick("ddlAlbumType", "Portrait");
+            Click("ImageProceed");
+            Assert.Equal(new[] { Resources.SelectFrontCoverBackCover, Resources.SelectParty, Resources.SelectFrontImage, "Your Album Quota has Expired For '1 Year', Contact : +91-5550100100,0101 for renewal.", Resources.SelectBackImage }, messages.Take(5));
+            Assert.Equal(6, messages.Count);
             Assert.False(Find<Button>("btnUpload").Enabled);
         }
 
