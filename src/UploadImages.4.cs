@@ -100,6 +100,9 @@ namespace ZenvaZo
                                     Common.FCBmp = null;
                                 }
                                 Common.FCBmp = (Bitmap)b.Clone();
+                                // A bitmap read from the job's file here is released at once.
+                                if (!string.IsNullOrEmpty(ripperJobNo))
+                                    b.Dispose();
                                 if (imgFontCover.Image != null)
                                 {
                                     imgFontCover.Image.Dispose();
@@ -265,6 +268,9 @@ namespace ZenvaZo
                                     Common.FIBmp = null;
                                 }
                                 Common.FIBmp = (Bitmap)b.Clone();
+                                // A bitmap read from the job's file here is released at once.
+                                if (!string.IsNullOrEmpty(ripperJobNo))
+                                    b.Dispose();
                                 if (imgFrontImage.Image != null)
                                 {
                                     imgFrontImage.Image.Dispose();
@@ -307,7 +313,7 @@ namespace ZenvaZo
                         }
                         break;
                     }
-                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images")
+                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images" && Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_FileType].Value).Equals("I"))
                     {
                         // Yes runs the delete handler and loops. No restores the stored front
                         // image and stops.
@@ -417,6 +423,9 @@ namespace ZenvaZo
                                     Common.BIBmp = null;
                                 }
                                 Common.BIBmp = (Bitmap)b.Clone();
+                                // A bitmap read from the job's file here is released at once.
+                                if (!string.IsNullOrEmpty(ripperJobNo))
+                                    b.Dispose();
                                 if (imgBackImage.Image != null)
                                 {
                                     imgBackImage.Image.Dispose();
@@ -457,7 +466,7 @@ namespace ZenvaZo
                         }
                         break;
                     }
-                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images")
+                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images" && Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_FileType].Value).Equals("I"))
                     {
                         // Yes runs the delete handler and loops. No restores the stored back image
                         // and stops.
@@ -589,6 +598,9 @@ namespace ZenvaZo
                                     Common.BCBmp = null;
                                 }
                                 Common.BCBmp = (Bitmap)b.Clone();
+                                // A bitmap read from the job's file here is released at once.
+                                if (!string.IsNullOrEmpty(ripperJobNo))
+                                    b.Dispose();
                                 if (imgBackCover.Image != null)
                                 {
                                     imgBackCover.Image.Dispose();
@@ -629,7 +641,7 @@ namespace ZenvaZo
                         }
                         break;
                     }
-                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images")
+                    else if ((Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageType].Value)) == "Inner Images" && Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_FileType].Value).Equals("I"))
                     {
                         // Yes runs the delete handler and loops. No restores the stored back cover
                         // and stops.
