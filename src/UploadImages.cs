@@ -88,10 +88,10 @@ namespace ZenvaZo
                 this.Height = (int)(Screen.PrimaryScreen.Bounds.Height * 85.28) / 100;
                 dtOrder = new DataTable();
                 frmParent = frm;
+                this.ripperJobNo = ripperJobNo;
                 // ExtractAssociatedIcon throws when images\ebooklogo.ico is not under the startup
                 // folder. The catch below only shows the message, so the form is still created.
                 Icon = System.Drawing.Icon.ExtractAssociatedIcon(Application.StartupPath + "\\images\\ebooklogo.ico");
-                this.ripperJobNo = ripperJobNo;
             }
             catch (Exception ex)
             {
@@ -166,7 +166,8 @@ namespace ZenvaZo
                 txtFolderName.Text = txtWebFolder.Text = lblPartyAddress.Text = lblPartyCityname.Text = lblPartyContactNo.Text = string.Empty;
 
                 // A failure while clearing temp records, fetching the album id or filling the
-                // lists is only logged. Loading goes on with the settings and party binding below.
+                // lists is logged and shown. Loading goes on with the settings and party binding
+                // below.
                 try
                 {
                     _cmn.showHideProcessingMsg(false, lblMsg);
@@ -178,6 +179,7 @@ namespace ZenvaZo
                 catch (Exception ex)
                 {
                     _cmn.AddLog("Page Load Error", ex.ToString());
+                    MessageBox.Show(ex.Message);
                 }
 
                 chkCompShow.Checked = ZenvaZo.Properties.Settings.Default.ShowLab;
@@ -347,7 +349,9 @@ namespace ZenvaZo
                 }
                 else
                 {
+                    // The form stays open with its upload, its music and its Window menu entry.
                     e.Cancel = true;
+                    return;
                 }
 
                 cmbBGSound.SelectedIndex = 0;
@@ -721,7 +725,7 @@ namespace ZenvaZo
                     Common.BCBmp = null;
                 }
 
-                if (Common.SERVERTYPE == "BOTH")
+                if (Common.SERVERTYPE.ToUpper() == "BOTH")
                 {
                     chkCloudYN.Enabled = isEnable;
                     if (chkCloudYN.Enabled && isEnable)
