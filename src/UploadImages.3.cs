@@ -265,8 +265,9 @@ namespace ZenvaZo
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, global::ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -398,7 +399,9 @@ namespace ZenvaZo
         {
             try
             {
-                ToolTip myToolTip = new ToolTip();
+                // One tip component, disposed with the form, serves every control.
+                if (myToolTip == null)
+                    myToolTip = new ToolTip(components);
                 myToolTip.ToolTipTitle = "";
                 myToolTip.UseFading = true;
                 myToolTip.UseAnimation = true;
@@ -476,6 +479,7 @@ namespace ZenvaZo
 
                     if (imgFontCover.Image != null)
                     {
+                        imgFontCover.Image.Dispose();
                         imgFontCover.Image = null;
                     }
 
@@ -506,6 +510,7 @@ namespace ZenvaZo
 
                     if (imgBackCover.Image != null)
                     {
+                        imgBackCover.Image.Dispose();
                         imgBackCover.Image = null;
                     }
 

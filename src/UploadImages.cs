@@ -73,6 +73,7 @@ namespace ZenvaZo
         bool frontcover = false, frontimage = false, backimage = false, backcover = false;
         bool pathflag = false;
         bool oddsize = false;
+        ToolTip myToolTip;
         #endregion
 
         #region construtor
