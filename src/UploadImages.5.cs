@@ -215,6 +215,7 @@ namespace ZenvaZo
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     
@@ -290,7 +291,7 @@ namespace ZenvaZo
                     {
                         bool isWow64;
                         if (IsWow64Process(processMgr.Handle, out isWow64))
-                            if (isWow64)
+                            if (isWow64 || Environment.Is64BitProcess)
                                 bit1 = 64;
                     }
                 }
@@ -319,6 +320,7 @@ namespace ZenvaZo
             }
             catch
             {
+                throw;
             }
         }
 
@@ -333,7 +335,7 @@ namespace ZenvaZo
                 {
                     File.Copy(Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "AlbumPreview" + "\\" + "index1.html", indexHtmlPath, true);
                 }
-                catch { }
+                catch { throw; }
 
                 int i = 0;
                  string[] sample = (imgPath.ToString()).Split(new char[] {'\\'});
@@ -690,6 +692,7 @@ namespace ZenvaZo
                                         TxtPartyName_KeyDown(null, null);
                                         TxtPartyName.Enabled = false;
                                     }
+                                    newP.Dispose();
                                 }
                             }
                     }

@@ -190,6 +190,7 @@ namespace ZenvaZo
                             AlbumHasVideo = "N";
                             FirstWhiteVideoPath =
                             "";
+                            chkFWPVideo.Checked = false;
                         }
                   
                     }
