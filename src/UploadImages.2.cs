@@ -38,7 +38,7 @@ namespace ZenvaZo
                 Stopwatch stopWatch = new Stopwatch();
                 if (_freshRec)
                 {
-                    lblMsg.Text = Properties.Resources.WaitImageProcessing;
+                    this.Invoke((MethodInvoker)delegate { lblMsg.Text = Properties.Resources.WaitImageProcessing; });
                     // CompressionValue has to be stored as a whole number, or Convert.ToInt64
                     // throws.
                     long zipfileSize = Convert.ToInt64(_cmn.getOneRecordLocal("Select CompressionValue from config"));
@@ -72,9 +72,10 @@ namespace ZenvaZo
                             // Images are read by TempAlbumID with surrounding spaces removed from
                             // AlbumId.
                             string jsonData = getOrdersImages(AlbumId.Trim());
-                            // The same payload is resent for as long as the service answers
-                            // exactly "false". Only a different reply or an exception ends the
-                            // loop, and an exception is logged and swallowed below.
+                            // The same payload is resent, after a pause, for as long as the
+                            // service answers exactly "false" and the upload is not cancelled.
+                            // Only a different reply, a cancel or an exception ends the loop, and
+                            // an exception is logged and swallowed below.
                             do
                             {
                                 ServicePointManager.Expect100Continue = false;
@@ -87,9 +88,10 @@ namespace ZenvaZo
                                     if (isJsonData.Trim().Equals("false"))
                                     {
                                         _cmn.AddLog("AlbumImages Insert Problem:", SyncSoruce);
+                                        Thread.Sleep(3000);
                                     }
                                 }
-                            } while (isJsonData.Equals("false"));
+                            } while (isJsonData.Equals("false") && !backgroundWorker1.CancellationPending);
                         }
                         catch (Exception ex)
                         {
@@ -617,10 +619,9 @@ namespace ZenvaZo
                                 int sno = folder;
                                 if (fff.Extension.ToLower().Equals(".mp4"))
                                 {
-                                    // Folder is always the selected root folder, even when a job
-                                    // scan found the file in a subfolder. Only the bare file name
-                                    // is kept.
-                                    imagesInfo.Rows.Add(true, folder++, fn,
+                                    // Folder is the file's own folder, a subfolder of the selected
+                                    // one when a job scan found it there, beside the bare file name.
+                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
                                                         ddlAlbumSize.Text,
                                                         fff.Name,
                                                         "Inner Images", 
@@ -631,7 +632,7 @@ namespace ZenvaZo
                                 }
                                 else
                                 {
-                                    imagesInfo.Rows.Add(true, folder++, fn,
+                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
                                                         ddlAlbumSize.Text,
                                                         fff.Name,
                                                         "Inner Images", 

@@ -113,9 +113,10 @@ namespace ZenvaZo
                         int parentIdintbl = Convert.ToInt32(albumobj.AlbumParenID);
                         albumobj.Dispose();
                         // Re-runs the validity handler so TotalValidityDays, ValidityID and the
-                        // quota label are refreshed after the album is registered. Passing nulls
-                        // works because that handler never reads its arguments.
-                        ddlalbumvalidity_SelectedIndexChanged(null, null);
+                        // quota label are refreshed after the album is registered, on the UI
+                        // thread. Passing nulls works because that handler never reads its
+                        // arguments.
+                        this.Invoke((MethodInvoker)delegate { ddlalbumvalidity_SelectedIndexChanged(null, null); });
                         return parentIdintbl;
                     }
                     else
@@ -156,7 +157,8 @@ namespace ZenvaZo
                         {
                             TotalsizeUn += fileinfo.Length;
                         }
-                        // Keeps the form responsive while many rows are checked on the UI thread.
+                        // An upload runs this on its worker thread, where this pumps none of the
+                        // form's messages.
                         Application.DoEvents();
                     }
                 }
@@ -263,8 +265,9 @@ namespace ZenvaZo
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, global::ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -396,7 +399,9 @@ namespace ZenvaZo
         {
             try
             {
-                ToolTip myToolTip = new ToolTip();
+                // One tip component, disposed with the form, serves every control.
+                if (myToolTip == null)
+                    myToolTip = new ToolTip(components);
                 myToolTip.ToolTipTitle = "";
                 myToolTip.UseFading = true;
                 myToolTip.UseAnimation = true;
@@ -474,6 +479,7 @@ namespace ZenvaZo
 
                     if (imgFontCover.Image != null)
                     {
+                        imgFontCover.Image.Dispose();
                         imgFontCover.Image = null;
                     }
 
@@ -504,6 +510,7 @@ namespace ZenvaZo
 
                     if (imgBackCover.Image != null)
                     {
+                        imgBackCover.Image.Dispose();
                         imgBackCover.Image = null;
                     }
 
@@ -771,8 +778,8 @@ namespace ZenvaZo
         }
 
         /// <summary>
-        /// Index 0, the placeholder and "None" hide the play button. "Custom" asks for an upload.
-        /// Any other entry plays BGMusic\&lt;ID&gt;.mp3 under AppDir.
+        /// Index 0, the placeholder and "None" clear the music and hide the play button. "Custom"
+        /// asks for an upload. Any other entry plays BGMusic\&lt;ID&gt;.mp3 under AppDir.
         /// </summary>
         private void cmbBGSound_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -826,6 +833,8 @@ namespace ZenvaZo
                 }
                 else
                 {
+                    BGSoundID = "";
+                    bgsoundpath = "";
                     btnPlayBgSound.Visible = false;
                 }
 
@@ -863,8 +872,8 @@ namespace ZenvaZo
                         {
                             // Rows locked at the top cannot be entered. With a front cover and
                             // front image, rows 0 and 1 are fixed, so the selection must be at row
-                            // 3 or lower to move up.
-                            if (((!frontcover) && (!frontimage) && rindex > 0) || ((frontcover) && (!frontimage) && rindex > 1) || ((frontcover && frontimage) && rindex > 2))
+                            // 3 or lower to move up. A front image alone is row 0.
+                            if (((!frontcover) && (!frontimage) && rindex > 0) || ((frontcover) && (!frontimage) && rindex > 1) || ((!frontcover) && (frontimage) && rindex > 1) || ((frontcover && frontimage) && rindex > 2))
                             {
                                 for (int i = 0; i < dgv_ImagesUpload.Columns.Count; i++)
                                 {
@@ -909,8 +918,9 @@ namespace ZenvaZo
                         if ((rindex == 0 && !frontcover) || (rindex == 1 && !frontimage) || (rindex > 1))
                         {
                             // The row below must not be a locked back row. With a back cover and
-                            // back image in 10 rows, only rows up to 6 can move down.
-                            if (((!backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 1)) || ((backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((backcover && backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 3)))
+                            // back image in 10 rows, only rows up to 6 can move down. A back image
+                            // alone is the last row.
+                            if (((!backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 1)) || ((backcover) && (!backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((!backcover) && (backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 2)) || ((backcover && backimage) && rindex < (dgv_ImagesUpload.Rows.Count - 3)))
                             {
                                 for (int i = 0; i < dgv_ImagesUpload.Columns.Count; i++)
                                 {

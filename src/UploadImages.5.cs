@@ -215,6 +215,7 @@ namespace ZenvaZo
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     
@@ -243,8 +244,11 @@ namespace ZenvaZo
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                pnlloadfiles.Visible = false;
+                ImageProceed.Enabled = true;
+                MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -287,7 +291,7 @@ namespace ZenvaZo
                     {
                         bool isWow64;
                         if (IsWow64Process(processMgr.Handle, out isWow64))
-                            if (isWow64)
+                            if (isWow64 || Environment.Is64BitProcess)
                                 bit1 = 64;
                     }
                 }
@@ -316,6 +320,7 @@ namespace ZenvaZo
             }
             catch
             {
+                throw;
             }
         }
 
@@ -330,7 +335,7 @@ namespace ZenvaZo
                 {
                     File.Copy(Path.GetDirectoryName(Application.ExecutablePath) + "\\" + "AlbumPreview" + "\\" + "index1.html", indexHtmlPath, true);
                 }
-                catch { }
+                catch { throw; }
 
                 int i = 0;
                  string[] sample = (imgPath.ToString()).Split(new char[] {'\\'});
@@ -684,6 +689,7 @@ namespace ZenvaZo
                                         TxtPartyName_KeyDown(null, null);
                                         TxtPartyName.Enabled = false;
                                     }
+                                    newP.Dispose();
                                 }
                             }
                     }

@@ -73,6 +73,7 @@ namespace ZenvaZo
         bool frontcover = false, frontimage = false, backimage = false, backcover = false;
         bool pathflag = false;
         bool oddsize = false;
+        ToolTip myToolTip;
         #endregion
 
         #region construtor
@@ -88,10 +89,10 @@ namespace ZenvaZo
                 this.Height = (int)(Screen.PrimaryScreen.Bounds.Height * 85.28) / 100;
                 dtOrder = new DataTable();
                 frmParent = frm;
+                this.ripperJobNo = ripperJobNo;
                 // ExtractAssociatedIcon throws when images\ebooklogo.ico is not under the startup
                 // folder. The catch below only shows the message, so the form is still created.
                 Icon = System.Drawing.Icon.ExtractAssociatedIcon(Application.StartupPath + "\\images\\ebooklogo.ico");
-                this.ripperJobNo = ripperJobNo;
             }
             catch (Exception ex)
             {
@@ -166,7 +167,8 @@ namespace ZenvaZo
                 txtFolderName.Text = txtWebFolder.Text = lblPartyAddress.Text = lblPartyCityname.Text = lblPartyContactNo.Text = string.Empty;
 
                 // A failure while clearing temp records, fetching the album id or filling the
-                // lists is only logged. Loading goes on with the settings and party binding below.
+                // lists is logged and shown. Loading goes on with the settings and party binding
+                // below.
                 try
                 {
                     _cmn.showHideProcessingMsg(false, lblMsg);
@@ -178,6 +180,7 @@ namespace ZenvaZo
                 catch (Exception ex)
                 {
                     _cmn.AddLog("Page Load Error", ex.ToString());
+                    MessageBox.Show(ex.Message);
                 }
 
                 chkCompShow.Checked = ZenvaZo.Properties.Settings.Default.ShowLab;
@@ -347,7 +350,9 @@ namespace ZenvaZo
                 }
                 else
                 {
+                    // The form stays open with its upload, its music and its Window menu entry.
                     e.Cancel = true;
+                    return;
                 }
 
                 cmbBGSound.SelectedIndex = 0;
@@ -721,7 +726,7 @@ namespace ZenvaZo
                     Common.BCBmp = null;
                 }
 
-                if (Common.SERVERTYPE == "BOTH")
+                if (Common.SERVERTYPE.ToUpper() == "BOTH")
                 {
                     chkCloudYN.Enabled = isEnable;
                     if (chkCloudYN.Enabled && isEnable)
@@ -924,26 +929,12 @@ namespace ZenvaZo
         {
             try
             {
-                // AlluploadFunctions touches controls, so it is run through Invoke on the UI
-                // thread. The worker thread blocks until it returns.
-                if (this.InvokeRequired)
-                {
-                    this.Invoke((MethodInvoker)delegate
-                    {
-                        // The argument must be the object[] built in btnUpload_Click.
-                        object[] parameters = e.Argument as object[];
+                // AlluploadFunctions runs on this worker thread, so the form stays responsive and
+                // a cancel is seen at its checks. The parts that touch controls go through Invoke
+                // to the UI thread. The argument must be the object[] built in btnUpload_Click.
+                object[] parameters = e.Argument as object[];
 
-                        AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
-                    });
-
-                }
-                else
-                {
-
-                    object[] parameters = e.Argument as object[];
-
-                    AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
-                }
+                AlluploadFunctions(parameters[0].ToString(), parameters[1].ToString());
             }
             catch (Exception)
             {
@@ -1016,19 +1007,25 @@ namespace ZenvaZo
                 // checkboxes keep their state.
                 if (backgroundWorker1.CancellationPending)
                     return;
-                GetNewFtpRecords();
+                this.Invoke((MethodInvoker)delegate
+                {
+                    GetNewFtpRecords();
 
-                chkFWPVideo.Checked = false;
-                chkFWPVideo.Visible = false;
-                chkLWPVideo.Checked = false;
-                chkLWPVideo.Visible = false;
-                // A fresh album id is fetched for the next album only after a completed run.
-                SetTempAlbumID();
+                    chkFWPVideo.Checked = false;
+                    chkFWPVideo.Visible = false;
+                    chkLWPVideo.Checked = false;
+                    chkLWPVideo.Visible = false;
+                    // A fresh album id is fetched for the next album only after a completed run.
+                    SetTempAlbumID();
+                });
             }
             catch (Exception ex)
             {
                 // Errors are shown rather than rethrown, so the worker still completes normally.
-                MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Invoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show(this, ex.Message, ZenvaZo.Properties.Resources.MsgBoxError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                });
             }
         }
     }

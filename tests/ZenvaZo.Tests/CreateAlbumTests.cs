@@ -6,7 +6,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -135,6 +137,17 @@ namespace ZenvaZo.Tests
             Select(3);
             Click("btnDownSequence");
             Assert.Equal(Natural, Cells(4));
+
+            // With the covers removed, the front and back images lead and close, and the rows between still move.
+            Drop(1, "imgFrontImage");
+            Drop(3, "imgBackImage");
+            Raise(Find<PictureBox>("pictFCDel"), "Click", EventArgs.Empty);
+            Raise(Find<PictureBox>("pictBCDel"), "Click", EventArgs.Empty);
+            Select(2);
+            Click("btnUpSequence");
+            Select(2);
+            Click("btnDownSequence");
+            Assert.Equal(Names(1, 2, 4, 0, 3), Cells(4));
         }
 
         [Fact]
@@ -314,7 +327,12 @@ namespace ZenvaZo.Tests
             Click("ImageProceed");
             aws.updateAlbumQuotaSingleValidity(1, 1, 3);
             Click("ImageProceed");
-            Assert.Equal(new[] { Resources.SelectFrontCoverBackCover, Resources.SelectParty, Resources.SelectFrontImage, "Your Album Quota has Expired For '1 Year', Contact : +91-5550100100,0101 for renewal.", Resources.SelectBackImage }, messages);
+            // An album type without validity plans leaves none to pick: Proceed shows the error that stops it.
+            cmn.UpdateDBLocal("DELETE FROM AlbumValidityPlan WHERE AlbumTypeID = 2");
+            Pick("ddlAlbumType", "Portrait");
+            Click("ImageProceed");
+            Assert.Equal(new[] { Resources.SelectFrontCoverBackCover, Resources.SelectParty, Resources.SelectFrontImage, "Your Album Quota has Expired For '1 Year', Contact : +91-5550100100,0101 for renewal.", Resources.SelectBackImage }, messages.Take(5));
+            Assert.Equal(6, messages.Count);
             Assert.False(Find<Button>("btnUpload").Enabled);
         }
 
@@ -381,6 +399,9 @@ namespace ZenvaZo.Tests
             cmn.UpdateDBLocal("DELETE FROM ImageUploaded");
             SetSlots();
             Party();
+            // Music chosen, then taken back: the album goes without it.
+            Pick("cmbBGSound", "Soft Piano");
+            Pick("cmbBGSound", Resources.PleaseSelect);
             Click("ImageProceed");
             string albumId = form.AlbumId;
             Click("btnUpload");
@@ -400,6 +421,7 @@ namespace ZenvaZo.Tests
             string webId = service.Scalar("SELECT Id FROM albums WHERE AlbumID = '" + albumId + "'");
             Assert.Equal(cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId), webId);
             Assert.Equal("5", service.Scalar("SELECT count(*) FROM albumimages WHERE ImageParentId = " + webId));
+            Assert.Equal("0", service.Scalar("SELECT AlbumBgMusicID FROM albums WHERE Id = " + webId));
             Assert.Equal(albumId.Split('-')[0] + "-" + (int.Parse(albumId.Split('-')[1]) + 1).ToString("00000"), form.AlbumId);
         }
 
@@ -412,19 +434,13 @@ namespace ZenvaZo.Tests
             string albumId = form.AlbumId;
             Common.LicenseValid = true;
             answer = DialogResult.Yes;
-            // Cancel is clicked while the upload saves the album (the form takes clicks there), before the server has it.
-            Action cancel = null;
-            cancel = () =>
-            {
-                string webId = cmn.getOneRecordLocal("Select WebOrderId from Uploads where TempAlbumID = ?", albumId);
-                if (webId == "0")
-                    Click("btnCancel");
-                else if (webId == "")
-                    form.BeginInvoke(cancel);
-            };
-            form.BeginInvoke(cancel);
+            // The service is slow to answer while the upload saves the album: the form takes the Cancel click meanwhile,
+            // and the service answers once the cancel is asked for, before the server has the album.
+            Thread slow = HoldService(() => Worker.CancellationPending);
             Click("btnUpload");
+            Click("btnCancel");
             Pump(() => !Worker.IsBusy);
+            slow.Join();
 
             Assert.Equal(Resources.UploadWillTerminate + Environment.NewLine + Resources.CancelUpload, messages.Single());
             Assert.Equal("0", cmn.getOneRecordLocal("Select count(*) from ImageUploaded where TempAlbumID = ?", albumId));
@@ -460,6 +476,9 @@ namespace ZenvaZo.Tests
                     "DELETE FROM AlbumDetails WHERE jobNo = 'R-9'; INSERT INTO AlbumDetails (jobNo, StudioName, NoOfFilesInsert, NoOfFiles, FolderName, status, FrontCoverImage, FrontPageImage, BackCoverImage, BackPageImage, ColorCorreCompleteYN) " +
                     "VALUES ('R-9', 'Walk-in Customer', 5, 5, '" + photos + "', '1', 'IMG_2.jpg', 'IMG_1.jpg', 'IMG_10.jpg', 'img_3.JPG', 'Y')", con).ExecuteNonQuery();
             }
+            // A job's images may lie in subfolders of its folder: its back cover does here.
+            Directory.CreateDirectory(Path.Combine(photos, "Sheets"));
+            File.Move(Path.Combine(photos, "IMG_10.jpg"), Path.Combine(photos, "Sheets", "IMG_10.jpg"));
             using (Master ripper = new Master("R-9"))
             {
                 ripper.Show();
@@ -562,6 +581,34 @@ namespace ZenvaZo.Tests
                     f.DialogResult = answer;
                 }
             }
+        }
+
+        /// <summary>
+        /// Sends the web-service stand-in, which answers one call at a time, a call short of its last byte, so that the
+        /// calls after it wait; the returned thread sends that byte once release is true (or after 20 s).
+        /// </summary>
+        private Thread HoldService(Func<bool> release)
+        {
+            Uri url = new Uri(service.Url);
+            byte[] call = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><GetCurrentDateTimeDetails xmlns=\"http://zenvazo.com/\" /></soap:Body></soap:Envelope>");
+            byte[] head = Encoding.ASCII.GetBytes("POST " + url.AbsolutePath + " HTTP/1.1\r\nHost: " + url.Authority + "\r\nContent-Type: text/xml; charset=utf-8\r\nSOAPAction: \"http://zenvazo.com/GetCurrentDateTimeDetails\"\r\nConnection: close\r\nContent-Length: " + call.Length + "\r\n\r\n");
+            TcpClient client = new TcpClient(url.Host, url.Port);
+            NetworkStream stream = client.GetStream();
+            stream.Write(head, 0, head.Length);
+            stream.Write(call, 0, call.Length - 1);
+            // The stand-in takes the call up before the program's own.
+            Thread.Sleep(200);
+            Thread held = new Thread(() =>
+            {
+                for (DateTime until = DateTime.Now.AddSeconds(20); !release() && DateTime.Now < until; Thread.Sleep(20))
+                {
+                }
+                stream.Write(call, call.Length - 1, 1);
+                new StreamReader(stream).ReadToEnd();
+                client.Close();
+            });
+            held.Start();
+            return held;
         }
 
         internal static void Pump(Func<bool> done, int seconds = 90)
