@@ -50,16 +50,20 @@ namespace ZenvaZo
         public static DataRow ci0 = null;
         public static DataRow ci1 = null;
         public static bool isInitialize = false;
-        private string WorkingFolderPath = "";
-        private string WorkingalbumID = "";
-        private string WeborderIDs = "";
-        private int TotalValidity = 0;
+        // Both upload threads run at once, each on an album of its own: each thread keeps its own
+        // album here.
+        [ThreadStatic] private static string WorkingFolderPath;
+        [ThreadStatic] private static string WorkingalbumID;
+        [ThreadStatic] private static string WeborderIDs;
+        [ThreadStatic] private static int TotalValidity;
         public static bool isBGSoundUploading = false;
         private NotifyIcon notify;
         private ZenvaZo.weltariaservice.ZenvaZoWebService aws = new ZenvaZo.weltariaservice.ZenvaZoWebService();
-        private bool fwpUpload = false;
-        private bool lwUpload = false;
-        private bool bgmusic = false;
+        // Per thread too: set once the thread's album has its video or music on the server and
+        // registered, cleared when the album is complete.
+        [ThreadStatic] private static bool fwpUpload;
+        [ThreadStatic] private static bool lwUpload;
+        [ThreadStatic] private static bool bgmusic;
         /// <summary>
         /// This contructor
         /// </summary>
@@ -133,11 +137,15 @@ namespace ZenvaZo
         private void bgWorker0_DoWork(object sender, DoWorkEventArgs e)
         {
             CommonThread.SetThreadName("UploadThread0_bgWorker0", true);
+            // A pool thread may still hold the flags of an album an earlier run left unfinished.
+            bgmusic = fwpUpload = lwUpload = false;
             UploadImage0();
         }
         private void bgWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             CommonThread.SetThreadName("UploadThread1_bgWorker1", true);
+            // A pool thread may still hold the flags of an album an earlier run left unfinished.
+            bgmusic = fwpUpload = lwUpload = false;
             UploadImage1();
         }
         private void bgWorker2_DoWork(object sender, DoWorkEventArgs e)
@@ -145,7 +153,8 @@ namespace ZenvaZo
         }
         private bool UploadBGSound(string albumID)
         {
-            bool allupload = false;
+            // True once this album's music is on the server and the service has it.
+            bool allupload = bgmusic;
             if (_cmn.getOneRecordLocal("Select AlbumBGMusicID from Uploads where TempAlbumID= '" + albumID + "'") == "9")
             {
                 string ErrorMessage = "", uploadDateTime;
@@ -178,10 +187,11 @@ namespace ZenvaZo
                                     _UploadImages.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
-                                if (!_ftp2.FileExists(WorkingFolderPath + "/" + albumID + ".mp3"))
+                                FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select SoundFilePath from Uploads where TempAlbumID = '" + albumID + "'"));
+                                // Sent when it is not on the server in full, as after a failed try.
+                                if (!_ftp2.FileExists(WorkingFolderPath + "/" + albumID + ".mp3") || _ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < wpPathInfo.Length)
                                 {
                                     isBGSoundUploading = true;
-                                    FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select SoundFilePath from Uploads where TempAlbumID = '" + albumID + "'"));
                                     do
                                     {
                                         if (_ftp2.FileExists(WorkingFolderPath + "/" + albumID + ".mp3"))
@@ -190,44 +200,46 @@ namespace ZenvaZo
                                         }
                                         _ftp2.Upload(WorkingFolderPath + "/" + albumID + ".mp3", wpPathInfo.FullName);
                                     } while (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < wpPathInfo.Length);
+                                }
 
-
-                                    if (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") >= wpPathInfo.Length)
+                                // The service is told of it, also when an earlier try sent the file but failed here.
+                                if (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") >= wpPathInfo.Length)
+                                {
+                                    string wp = "http:\\\\" + Common.WorkingServer.ToString() + "\\" + WorkingFolderPath + "\\" + albumID + ".mp3";
+                                    wp = wp.Replace('\\', '/');
+                                    ShowMessage sm = new ShowMessage();
+                                    do
                                     {
-                                        bgmusic = true;
-                                        allupload = true;
-                                        string wp = "http:\\\\" + Common.WorkingServer.ToString() + "\\" + WorkingFolderPath + "\\" + albumID + ".mp3";
-                                        wp = wp.Replace('\\', '/');
-                                        ShowMessage sm = new ShowMessage();
-                                        do
+                                        System.Net.ServicePointManager.Expect100Continue = false;
+                                        sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumSound(albumID + ".mp3", wp, albumID));
+                                        if (!sm.InfoMessage.Equals("true"))
                                         {
-                                            System.Net.ServicePointManager.Expect100Continue = false;
-                                            sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumSound(albumID + ".mp3", wp, albumID));
-                                            if (!sm.InfoMessage.Equals("true"))
-                                            {
-                                                _cmn.AddLog("Background Music Upload", "BG Music Error");
-                                            }
-                                        } while (!sm.InfoMessage.Equals("true"));
-                                        sm.Dispose();
-                                    }
+                                            _cmn.AddLog("Background Music Upload", "BG Music Error");
+                                        }
+                                    } while (!sm.InfoMessage.Equals("true"));
+                                    sm.Dispose();
+                                    bgmusic = true;
+                                    allupload = true;
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
+                            // The album waits for its music: the next check sends it again.
+                            _cmn.AddLog("Background Music Upload", ex.ToString());
                         }
+                    }
 
-                        if ((_ftp2 != null))
+                    // Let go whether it connected or not, so that the next call connects anew.
+                    if ((_ftp2 != null))
+                    {
+                        if ((_ftp2.Connected))
                         {
-                            if ((_ftp2.Connected))
-                            {
-                                _ftp2.Abort();
-                            }
-                            _ftp2.Dispose();
-                            _ftp2 = null;
-                            isBGSoundUploading = false;
+                            _ftp2.Abort();
                         }
+                        _ftp2.Dispose();
+                        _ftp2 = null;
+                        isBGSoundUploading = false;
                     }
                 }
             }
@@ -245,7 +257,8 @@ namespace ZenvaZo
         }
         private bool UploadFWLWVideo(string albumID)
         {
-            bool allupload = false;
+            // True once each white-page video the album has is on the server and the service has it.
+            bool allupload = true;
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
                 string ErrorMessage = "", uploadDateTime;
@@ -278,10 +291,11 @@ namespace ZenvaZo
                                     _UploadImages.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
-                                if (!_ftp3.FileExists(WorkingFolderPath + "/FirstWPVideo.mp4"))
+                                FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
+                                // Sent when it is not on the server in full, as after a failed try.
+                                if (!_ftp3.FileExists(WorkingFolderPath + "/FirstWPVideo.mp4") || _ftp3.GetFileSize(WorkingFolderPath + "/FirstWPVideo.mp4") < wpPathInfo.Length)
                                 {
                                     isBGSoundUploading = true;
-                                    FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
                                     do
                                     {
                                         if (_ftp3.FileExists(WorkingFolderPath + "/FirstWPVideo.mp4"))
@@ -290,45 +304,47 @@ namespace ZenvaZo
                                         }
                                         _ftp3.Upload(WorkingFolderPath + "/FirstWPVideo.mp4", wpPathInfo.FullName);
                                     } while (_ftp3.GetFileSize(WorkingFolderPath + "/FirstWPVideo.mp4") < wpPathInfo.Length);
+                                }
 
-                                    if (_ftp3.GetFileSize(WorkingFolderPath + "/FirstWPVideo.mp4") >= wpPathInfo.Length)
+                                // The service is told of it, also when an earlier try sent the file but failed here.
+                                if (_ftp3.GetFileSize(WorkingFolderPath + "/FirstWPVideo.mp4") >= wpPathInfo.Length)
+                                {
+                                    string wp = "FirstWPVideo.mp4";
+                                    ShowMessage sm = new ShowMessage();
+                                    do
                                     {
-                                        fwpUpload = true;
-                                        allupload = true;
-                                        string wp = "FirstWPVideo.mp4";
-                                        ShowMessage sm = new ShowMessage();
-                                        do
+                                        System.Net.ServicePointManager.Expect100Continue = false;
+                                        sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumFWLWVideo(wp, "Front", albumID));
+                                        if (!sm.InfoMessage.Equals("true"))
                                         {
-                                            System.Net.ServicePointManager.Expect100Continue = false;
-                                            sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumFWLWVideo(wp, "Front", albumID));
-                                            if (!sm.InfoMessage.Equals("true"))
-                                            {
-                                                _cmn.AddLog("Front White Page Video", "FWPERROR");
-                                            }
-                                        } while (!sm.InfoMessage.Equals("true"));
-                                        sm.Dispose();
-                                    }
+                                            _cmn.AddLog("Front White Page Video", "FWPERROR");
+                                        }
+                                    } while (!sm.InfoMessage.Equals("true"));
+                                    sm.Dispose();
+                                    fwpUpload = true;
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
-
-                        }
-
-                        if ((_ftp3 != null))
-                        {
-                            if ((_ftp3.Connected))
-                            {
-                                _ftp3.Abort();
-                            }
-                            _ftp3.Dispose();
-                            _ftp3 = null;
-                            isBGSoundUploading = false;
+                            // The album waits for its video: the next check sends it again.
+                            _cmn.AddLog("Front White Page Video", ex.ToString());
                         }
                     }
+
+                    // Let go whether it connected or not, so that the next call connects anew.
+                    if ((_ftp3 != null))
+                    {
+                        if ((_ftp3.Connected))
+                        {
+                            _ftp3.Abort();
+                        }
+                        _ftp3.Dispose();
+                        _ftp3 = null;
+                        isBGSoundUploading = false;
+                    }
                 }
+                allupload = fwpUpload;
             }
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
@@ -362,10 +378,11 @@ namespace ZenvaZo
                                     _UploadImages.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
-                                if (!_ftp4.FileExists(WorkingFolderPath + "/LastWPVideo.mp4"))
+                                FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
+                                // Sent when it is not on the server in full, as after a failed try.
+                                if (!_ftp4.FileExists(WorkingFolderPath + "/LastWPVideo.mp4") || _ftp4.GetFileSize(WorkingFolderPath + "/LastWPVideo.mp4") < wpPathInfo.Length)
                                 {
                                     isBGSoundUploading = true;
-                                    FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
                                     do
                                     {
                                         if (_ftp4.FileExists(WorkingFolderPath + "/LastWPVideo.mp4"))
@@ -374,46 +391,47 @@ namespace ZenvaZo
                                         }
                                         _ftp4.Upload(WorkingFolderPath + "/LastWPVideo.mp4", wpPathInfo.FullName);
                                     } while (_ftp4.GetFileSize(WorkingFolderPath + "/LastWPVideo.mp4") < wpPathInfo.Length);
+                                }
 
-
-                                    if (_ftp4.GetFileSize(WorkingFolderPath + "/LastWPVideo.mp4") >= wpPathInfo.Length)
+                                // The service is told of it, also when an earlier try sent the file but failed here.
+                                if (_ftp4.GetFileSize(WorkingFolderPath + "/LastWPVideo.mp4") >= wpPathInfo.Length)
+                                {
+                                    string wp = "LastWPVideo.mp4";
+                                    ShowMessage sm = new ShowMessage();
+                                    do
                                     {
-                                        lwUpload = true;
-                                        allupload = true;
-                                        string wp = "LastWPVideo.mp4";
-                                        ShowMessage sm = new ShowMessage();
-                                        do
+                                        System.Net.ServicePointManager.Expect100Continue = false;
+                                        sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumFWLWVideo(wp, "Last", albumID));
+                                        if (!sm.InfoMessage.Equals("true"))
                                         {
-                                            System.Net.ServicePointManager.Expect100Continue = false;
-                                            sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumFWLWVideo(wp, "Last", albumID));
-                                            if (!sm.InfoMessage.Equals("true"))
-                                            {
-                                                _cmn.AddLog("Last White Page Video", "LWPERROR");
-                                            }
-                                        } while (!sm.InfoMessage.Equals("true"));
-                                        sm.Dispose();
-                                    }
+                                            _cmn.AddLog("Last White Page Video", "LWPERROR");
+                                        }
+                                    } while (!sm.InfoMessage.Equals("true"));
+                                    sm.Dispose();
+                                    lwUpload = true;
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-
-
-                        }
-
-                        if ((_ftp4 != null))
-                        {
-                            if ((_ftp4.Connected))
-                            {
-                                _ftp4.Abort();
-                            }
-                            _ftp4.Dispose();
-                            _ftp4 = null;
-                            isBGSoundUploading = false;
+                            // The album waits for its video: the next check sends it again.
+                            _cmn.AddLog("Last White Page Video", ex.ToString());
                         }
                     }
+
+                    // Let go whether it connected or not, so that the next call connects anew.
+                    if ((_ftp4 != null))
+                    {
+                        if ((_ftp4.Connected))
+                        {
+                            _ftp4.Abort();
+                        }
+                        _ftp4.Dispose();
+                        _ftp4 = null;
+                        isBGSoundUploading = false;
+                    }
                 }
+                allupload = allupload && lwUpload;
             }
             return allupload;
         }
@@ -468,8 +486,10 @@ namespace ZenvaZo
                                                                     ToFolderPath, FolderPath, Im.TempAlbumID as TempAlbumID, Up.IsCloudData as isclouddata, 
                                                                     Up.Folder_Name as FolderName, Up.weborderId,Up.FolderNameFtp,Up.WebOrderId 
                                                                     from ImageUploaded Im inner join Uploads Up on Im.TempAlbumID = Up.TempAlbumID 
-                                                                    Where Im.status = -1 order by Im.Id";
-                            dtAlbumImages = _cmn.getDataTableLocal(strSelectQuery);
+                                                                    Where Im.status = -1 and Im.Id not in (?, ?) order by Im.Id";
+                            // An image an earlier run left taken is taken up again, but not one that
+                            // the other thread holds now.
+                            dtAlbumImages = _cmn.getDataTableLocal(strSelectQuery, ci0 == null ? 0 : ci0["Id"], ci1 == null ? 0 : ci1["Id"]);
                         }
 
                         if (dtAlbumImages != null && dtAlbumImages.Rows.Count > 0)
@@ -484,17 +504,19 @@ namespace ZenvaZo
                             else
                             {
                                 string logstr = "Order no. " + System.Convert.ToString(dr["TempAlbumID"]) + " is Corrupted. File " + dr["Photo"].ToString() + " is missing in order. Order has been aborted.";
+                                // The order is aborted with or without a notify icon, so the next image is taken.
+                                _cmn.UpdateDBLocal("delete from ImageUploaded  Where TempAlbumID = '" + System.Convert.ToString(dr["TempAlbumID"]) + "'");
                                 if (notify != null)
                                 {
                                     notify.Visible = true;
                                     notify.ShowBalloonTip(100000, "Order", "Order no. " + System.Convert.ToString(dr["TempAlbumID"]) + " is Corrupted." + System.Environment.NewLine + "File " + dr["Photo"].ToString() + " is missing in order." + System.Environment.NewLine + "Order has been aborted.", ToolTipIcon.Info);
-                                    _cmn.UpdateDBLocal("delete from ImageUploaded  Where TempAlbumID = '" + System.Convert.ToString(dr["TempAlbumID"]) + "'");
                                     continue;
                                 }
                                 _cmn.UpdateDBLocal("update Uploads set remarks = '" + SqlText(logstr) + "' Where TempAlbumID = '" + System.Convert.ToString(dr["TempAlbumID"]) + "'");
                                 Ftp ftp = new Ftp();
                                 string ErrorMessage = "";
                                 _UploadImages.ConnectFtp(ref ftp, System.Convert.ToString(dr["isclouddata"]), out ErrorMessage, ref _bgWorker0, System.Convert.ToString(dr["WebOrderId"]));
+                                ftp.Dispose();
                             }
                         }
                         else
@@ -514,7 +536,9 @@ namespace ZenvaZo
 
         private void UploadImage0()
         {
-            DataRow dr = this.GetNextImage();
+            DataRow dr;
+            // Taken and held as this thread's image at once, so that the other thread passes it by.
+            lock (ImageLocker) ci0 = dr = this.GetNextImage();
 
             int counter = 0;
             string LastServer = "";
@@ -634,19 +658,21 @@ namespace ZenvaZo
 
                                         counter1 = counter1 + 1;                                                                 
                                         ci0 = dr;
+                                        // Once on a client: a retry on the same client adds no second handler.
+                                        _ftp0.Progress -= new EventHandler<ProgressEventArgs>(Ftp0_Progress);
                                         _ftp0.Progress += new EventHandler<ProgressEventArgs>(Ftp0_Progress);
 
                                         _UploadImages.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
 
 
-                                        if (_bgWorker1.CancellationPending)
+                                        if (_bgWorker0.CancellationPending)
                                         {
                                             return;
                                         }
 
                                         if (_ftp0.FileExists(filepath + "/" + dr["Photo"].ToString()))
                                         {
-                                            if (_bgWorker1.CancellationPending)
+                                            if (_bgWorker0.CancellationPending)
                                             {
                                                 return;
                                             }
@@ -654,7 +680,7 @@ namespace ZenvaZo
                                             if (_ftp0.GetFileSize(filepath + "/" + dr["Photo"].ToString()) < sourcePath.Length)
                                             {
 
-                                                if (_bgWorker1.CancellationPending)
+                                                if (_bgWorker0.CancellationPending)
                                                 {
                                                     return;
                                                 }
@@ -668,7 +694,7 @@ namespace ZenvaZo
                                         }
 
 
-                                        if (_bgWorker1.CancellationPending)
+                                        if (_bgWorker0.CancellationPending)
                                         {
                                             return;
                                         }
@@ -745,7 +771,7 @@ namespace ZenvaZo
                                 } while (!(counter1 > 50));                            
                             }
                             var previousValue = dr;
-                            dr = GetNextImage();
+                            lock (ImageLocker) ci0 = dr = GetNextImage();
                             if (dr != null)
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
@@ -846,7 +872,9 @@ namespace ZenvaZo
         }
         private void UploadImage1()
         {
-            DataRow dr = this.GetNextImage();
+            DataRow dr;
+            // Taken and held as this thread's image at once, so that the other thread passes it by.
+            lock (ImageLocker) ci1 = dr = this.GetNextImage();
             int counter = 0;
             string LastServer = "";
             if (dr != null)
@@ -967,6 +995,8 @@ namespace ZenvaZo
 
                                         counter1 = counter1 + 1;                                   
                                         ci1 = dr;
+                                        // Once on a client: a retry on the same client adds no second handler.
+                                        _ftp1.Progress -= new EventHandler<ProgressEventArgs>(Ftp1_Progress);
                                         _ftp1.Progress += new EventHandler<ProgressEventArgs>(Ftp1_Progress);
                                         
                                         _UploadImages.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
@@ -1070,7 +1100,7 @@ namespace ZenvaZo
                                 } while (!(counter1 > 50));                            
                             }
                             var previousValue = dr;
-                            dr = GetNextImage();
+                            lock (ImageLocker) ci1 = dr = GetNextImage();
                             if (dr != null)
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
@@ -1441,17 +1471,25 @@ namespace ZenvaZo
         private bool checkComplete(string TempID)
         {
             bool allupload = false;
+            // The music and the white-page videos must be up too: one that failed is sent again on
+            // the next check.
+            bool mediaUploaded = true;
             if (_cmn.getOneRecordLocal("Select AlbumBGMusicID from Uploads where TempAlbumID= '" + TempID + "'") == "9")
             {
-                allupload = UploadBGSound(TempID);
+                mediaUploaded = UploadBGSound(TempID);
             }
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID= '" + TempID + "'")) ||
                 !string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID= '" + TempID + "'")))
             {
-                allupload = UploadFWLWVideo(TempID);
+                mediaUploaded = UploadFWLWVideo(TempID) && mediaUploaded;
+            }
+            if (!mediaUploaded)
+            {
+                // The next try follows after the pause an image upload takes after a failure.
+                System.Threading.Thread.Sleep(3000);
             }
             string count = _cmn.getOneRecordLocal("Select count(*) from ImageUploaded Where TempAlbumID='" + TempID + "' and (status = -1 or status = 0) ");
-            if (System.Convert.ToInt32(count) == 0)
+            if (System.Convert.ToInt32(count) == 0 && mediaUploaded)
             {
                 try
                 {

@@ -73,6 +73,47 @@ namespace ZenvaZo.Tests
             }
         }
 
+        [Fact]
+        public void AnAlbumWithItsOwnMusicIsCompleteOnlyOnceTheMusicIsSentAndRegistered()
+        {
+            ProgramFolder.Prepare();
+            Assert.Null(Program.SignIn());
+            string ftpRoot = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ftp-" + Guid.NewGuid().ToString("N"))).FullName;
+            string song = Path.Combine(ftpRoot, "song.mp3");
+            using (Process ftp = StartFtpServer(service.FtpPort, ftpRoot))
+            {
+                Common cmn = new Common();
+                cmn.UpdateDBLocal("DELETE FROM ImageUploaded");
+                string webOrderId = service.Scalar("INSERT INTO albums (CompId, partyId, AlbumID, AlbumName, jobno) VALUES (1, 1, 'A0001-MUSIC1', 'Music Album', 'J2'); SELECT last_insert_rowid()");
+                service.Scalar("INSERT INTO albumimages (ImageParentId, PhotoName) VALUES (" + webOrderId + ", 'p1.jpg')");
+                cmn.UpdateDBLocal("INSERT INTO Party (PartyName, City) VALUES ('Music Party', 'Agra')");
+                cmn.UpdateDBLocal("INSERT INTO Uploads (Album_ID, TempAlbumID, WebOrderId, Album_Name, PartyId, Album_UploadDate, Files_Recieved, ValidForDays, Folder_Name, AlbumBGMusicID, SoundFilePath) VALUES ('A0001-MUSIC1', 'A0001-MUSIC1', ?, 'Music Album', (Select max(Id) from Party), ?, 1, 30, 'dash\\A0001-MUSIC1', 9, ?)",
+                    webOrderId, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), song);
+                string folder = cmn.getOneRecordLocal("Select folderpath from config") + "dash\\A0001-MUSIC1\\12X18_Album\\";
+                Directory.CreateDirectory(folder);
+                File.WriteAllBytes(folder + "p1.jpg", new byte[5000]);
+                cmn.UpdateDBLocal("INSERT INTO ImageUploaded (TempAlbumID, Photo, AlbumSizeHtWt, ToFolderPath, Status) VALUES ('A0001-MUSIC1', 'p1.jpg', '12X18', 'Album', 0)");
+
+                using (Master master = new Master())
+                {
+                    master.Show();
+                    master.ShowDashboard();
+                    // The image goes up, but the song cannot be sent yet: the album waits for it.
+                    CreateAlbumTests.Pump(() => cmn.getOneRecordLocal("Select File_Uploaded from Uploads where TempAlbumID='A0001-MUSIC1'") == "1");
+                    CreateAlbumTests.Pump(() => false, 2);
+                    Assert.Equal("1", cmn.getOneRecordLocal("Select count(*) from ImageUploaded where TempAlbumID='A0001-MUSIC1'"));
+                    File.WriteAllBytes(song, new byte[3000]);
+                    CreateAlbumTests.Pump(() => cmn.getOneRecordLocal("Select count(*) from ImageUploaded") == "0" && !DashboardUploadProcess.IsBusy);
+                    master.Close();
+                }
+
+                string remote = Path.Combine(ftpRoot, "Albums", "000001-DEMOLAB", DateTime.Now.ToString("yyyy"), DateTime.Now.ToString("MM"), DateTime.Now.ToString("dd"), "A0001-MUSIC1");
+                Assert.Equal(3000, new FileInfo(Path.Combine(remote, "A0001-MUSIC1.mp3")).Length);
+                Assert.Equal("A0001-MUSIC1.mp3", service.Scalar("SELECT SoundFileName FROM albums WHERE Id = " + webOrderId));
+                ftp.Kill();
+            }
+        }
+
         internal static Process StartFtpServer(int port, string root)
         {
             Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -w -d \"" + root + "\"") { UseShellExecute = false, RedirectStandardError = true });
