@@ -73,23 +73,32 @@ namespace ZenvaZo
                             // AlbumId.
                             string jsonData = getOrdersImages(AlbumId.Trim());
                             // The same payload is resent, after a pause, for as long as the
-                            // service answers exactly "false" and the upload is not cancelled.
-                            // Only a different reply, a cancel or an exception ends the loop, and
-                            // an exception is logged and swallowed below.
+                            // service answers exactly "false", or the call fails, and the upload
+                            // is not cancelled. Only a different reply or a cancel ends the loop.
                             do
                             {
                                 ServicePointManager.Expect100Continue = false;
-                                // ShowMessage is disposable. InfoMessage is trimmed for the
-                                // "false" test here but not in the loop condition, so " false"
-                                // logs a problem yet still ends the loop.
-                                using (var jresponse = Newtonsoft.Json.JsonConvert.DeserializeObject<ShowMessage>(aws.AddAlbumImagesNew(jsonData, Common.CompId, strPartyId,Convert.ToString(parentid))))
+                                try
                                 {
-                                    isJsonData = jresponse.InfoMessage;
-                                    if (isJsonData.Trim().Equals("false"))
+                                    // ShowMessage is disposable. InfoMessage is trimmed for the
+                                    // "false" test here but not in the loop condition, so " false"
+                                    // logs a problem yet still ends the loop.
+                                    using (var jresponse = Newtonsoft.Json.JsonConvert.DeserializeObject<ShowMessage>(aws.AddAlbumImagesNew(jsonData, Common.CompId, strPartyId,Convert.ToString(parentid))))
                                     {
-                                        _cmn.AddLog("AlbumImages Insert Problem:", SyncSoruce);
-                                        Thread.Sleep(3000);
+                                        isJsonData = jresponse.InfoMessage;
+                                        if (isJsonData.Trim().Equals("false"))
+                                        {
+                                            _cmn.AddLog("AlbumImages Insert Problem:", SyncSoruce);
+                                            Thread.Sleep(3000);
+                                        }
                                     }
+                                }
+                                catch (Exception ex)
+                                {
+                                    // A network or service error is resent like a refusal, so the
+                                    // service gets the album's images.
+                                    _cmn.AddLog("Insert into AlbumImages", ex.ToString());
+                                    Thread.Sleep(3000);
                                 }
                             } while (isJsonData.Equals("false") && !backgroundWorker1.CancellationPending);
                         }
