@@ -88,9 +88,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetAlbumIDWiseSmsDetailsOperationCompleted(object arg) {
-            if ((this.mq != null)) {
+            if ((this._getAlbumIDWiseSmsDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mq(this, new GetAlbumIDWiseSmsDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumIDWiseSmsDetailsCompleted(this, new GetAlbumIDWiseSmsDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumSMSSendDetailsOperationCompleted(object arg) {
-            if ((this.mt != null)) {
+            if ((this._updateAlbumSMSSendDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mt(this, new UpdateAlbumSMSSendDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumSMSSendDetailsCompleted(this, new UpdateAlbumSMSSendDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

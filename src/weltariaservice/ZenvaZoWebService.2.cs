@@ -20,7 +20,7 @@ namespace ZenvaZo.weltariaservice {
                 // Combine returns the handler alone when nothing is attached yet, so the first
                 // subscription needs no special case. Each call appends to the end of the list,
                 // and handlers run in the order they were added.
-                this.me = ((GetCompanyWiseLicenseStatusCompletedEventHandler)(System.Delegate.Combine(this.me, value)));
+                this._getCompanyWiseLicenseStatusCompleted = ((GetCompanyWiseLicenseStatusCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWiseLicenseStatusCompleted, value)));
             }
             // A delegate matches only when both its target object and its method are equal. A
             // lambda or anonymous method can be removed only through the same instance that was
@@ -30,34 +30,34 @@ namespace ZenvaZo.weltariaservice {
                 // attached once, and removing a handler that was never added leaves the list
                 // unchanged. Removing the final handler leaves null, so whatever raises this event
                 // has to check for null first.
-                this.me = ((GetCompanyWiseLicenseStatusCompletedEventHandler)(System.Delegate.Remove(this.me, value)));
+                this._getCompanyWiseLicenseStatusCompleted = ((GetCompanyWiseLicenseStatusCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWiseLicenseStatusCompleted, value)));
             }
         }
 
         public event GetCompanyWiseActivePlansDetailsCompletedEventHandler GetCompanyWiseActivePlansDetailsCompleted {
             add {
-                this.mf = ((GetCompanyWiseActivePlansDetailsCompletedEventHandler)(System.Delegate.Combine(this.mf, value)));
+                this._getCompanyWiseActivePlansDetailsCompleted = ((GetCompanyWiseActivePlansDetailsCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWiseActivePlansDetailsCompleted, value)));
             }
             remove {
-                this.mf = ((GetCompanyWiseActivePlansDetailsCompletedEventHandler)(System.Delegate.Remove(this.mf, value)));
+                this._getCompanyWiseActivePlansDetailsCompleted = ((GetCompanyWiseActivePlansDetailsCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWiseActivePlansDetailsCompleted, value)));
             }
         }
 
         public event GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler GetCompanyWiseAlbumSizeCompressionDetailsCompleted {
             add {
-                this.mg = ((GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler)(System.Delegate.Combine(this.mg, value)));
+                this._getCompanyWiseAlbumSizeCompressionDetailsCompleted = ((GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWiseAlbumSizeCompressionDetailsCompleted, value)));
             }
             remove {
-                this.mg = ((GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler)(System.Delegate.Remove(this.mg, value)));
+                this._getCompanyWiseAlbumSizeCompressionDetailsCompleted = ((GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWiseAlbumSizeCompressionDetailsCompleted, value)));
             }
         }
 
         public event GetCompanyWrkingServerDetailsCompletedEventHandler GetCompanyWrkingServerDetailsCompleted {
             add {
-                this.mh = ((GetCompanyWrkingServerDetailsCompletedEventHandler)(System.Delegate.Combine(this.mh, value)));
+                this._getCompanyWrkingServerDetailsCompleted = ((GetCompanyWrkingServerDetailsCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWrkingServerDetailsCompleted, value)));
             }
             remove {
-                this.mh = ((GetCompanyWrkingServerDetailsCompletedEventHandler)(System.Delegate.Remove(this.mh, value)));
+                this._getCompanyWrkingServerDetailsCompleted = ((GetCompanyWrkingServerDetailsCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWrkingServerDetailsCompleted, value)));
             }
         }
 
@@ -67,91 +67,91 @@ namespace ZenvaZo.weltariaservice {
         /// </summary>
         public event InsertPartyCompletedEventHandler InsertPartyCompleted {
             add {
-                this.mi = ((InsertPartyCompletedEventHandler)(System.Delegate.Combine(this.mi, value)));
+                this._insertPartyCompleted = ((InsertPartyCompletedEventHandler)(System.Delegate.Combine(this._insertPartyCompleted, value)));
             }
             remove {
-                this.mi = ((InsertPartyCompletedEventHandler)(System.Delegate.Remove(this.mi, value)));
+                this._insertPartyCompleted = ((InsertPartyCompletedEventHandler)(System.Delegate.Remove(this._insertPartyCompleted, value)));
             }
         }
 
         public event UpdatePartyCompletedEventHandler UpdatePartyCompleted {
             add {
-                this.mj = ((UpdatePartyCompletedEventHandler)(System.Delegate.Combine(this.mj, value)));
+                this._updatePartyCompleted = ((UpdatePartyCompletedEventHandler)(System.Delegate.Combine(this._updatePartyCompleted, value)));
             }
             remove {
-                this.mj = ((UpdatePartyCompletedEventHandler)(System.Delegate.Remove(this.mj, value)));
+                this._updatePartyCompleted = ((UpdatePartyCompletedEventHandler)(System.Delegate.Remove(this._updatePartyCompleted, value)));
             }
         }
 
         public event DeletePartyCompletedEventHandler DeletePartyCompleted {
             add {
-                this.mk = ((DeletePartyCompletedEventHandler)(System.Delegate.Combine(this.mk, value)));
+                this._deletePartyCompleted = ((DeletePartyCompletedEventHandler)(System.Delegate.Combine(this._deletePartyCompleted, value)));
             }
             remove {
-                this.mk = ((DeletePartyCompletedEventHandler)(System.Delegate.Remove(this.mk, value)));
+                this._deletePartyCompleted = ((DeletePartyCompletedEventHandler)(System.Delegate.Remove(this._deletePartyCompleted, value)));
             }
         }
 
         public event UpdatePartyWithUserIdCompletedEventHandler UpdatePartyWithUserIdCompleted {
             add {
-                this.ml = ((UpdatePartyWithUserIdCompletedEventHandler)(System.Delegate.Combine(this.ml, value)));
+                this._updatePartyWithUserIdCompleted = ((UpdatePartyWithUserIdCompletedEventHandler)(System.Delegate.Combine(this._updatePartyWithUserIdCompleted, value)));
             }
             remove {
-                this.ml = ((UpdatePartyWithUserIdCompletedEventHandler)(System.Delegate.Remove(this.ml, value)));
+                this._updatePartyWithUserIdCompleted = ((UpdatePartyWithUserIdCompletedEventHandler)(System.Delegate.Remove(this._updatePartyWithUserIdCompleted, value)));
             }
         }
 
         public event GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler GetIsUserNamePhoneEmailAlreadyExistCompleted {
             add {
-                this.mm = ((GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler)(System.Delegate.Combine(this.mm, value)));
+                this._getIsUserNamePhoneEmailAlreadyExistCompleted = ((GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler)(System.Delegate.Combine(this._getIsUserNamePhoneEmailAlreadyExistCompleted, value)));
             }
             remove {
-                this.mm = ((GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler)(System.Delegate.Remove(this.mm, value)));
+                this._getIsUserNamePhoneEmailAlreadyExistCompleted = ((GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler)(System.Delegate.Remove(this._getIsUserNamePhoneEmailAlreadyExistCompleted, value)));
             }
         }
 
         public event UpdateSmsServiceCompletedEventHandler UpdateSmsServiceCompleted {
             add {
-                this.mn = ((UpdateSmsServiceCompletedEventHandler)(System.Delegate.Combine(this.mn, value)));
+                this._updateSmsServiceCompleted = ((UpdateSmsServiceCompletedEventHandler)(System.Delegate.Combine(this._updateSmsServiceCompleted, value)));
             }
             remove {
-                this.mn = ((UpdateSmsServiceCompletedEventHandler)(System.Delegate.Remove(this.mn, value)));
+                this._updateSmsServiceCompleted = ((UpdateSmsServiceCompletedEventHandler)(System.Delegate.Remove(this._updateSmsServiceCompleted, value)));
             }
         }
 
         public event UpdateCPAlbumPreviewCompletedEventHandler UpdateCPAlbumPreviewCompleted {
             add {
-                this.mo = ((UpdateCPAlbumPreviewCompletedEventHandler)(System.Delegate.Combine(this.mo, value)));
+                this._updateCPAlbumPreviewCompleted = ((UpdateCPAlbumPreviewCompletedEventHandler)(System.Delegate.Combine(this._updateCPAlbumPreviewCompleted, value)));
             }
             remove {
-                this.mo = ((UpdateCPAlbumPreviewCompletedEventHandler)(System.Delegate.Remove(this.mo, value)));
+                this._updateCPAlbumPreviewCompleted = ((UpdateCPAlbumPreviewCompletedEventHandler)(System.Delegate.Remove(this._updateCPAlbumPreviewCompleted, value)));
             }
         }
 
         public event GetAlbumPartyWiseCompletedEventHandler GetAlbumPartyWiseCompleted {
             add {
-                this.mp = ((GetAlbumPartyWiseCompletedEventHandler)(System.Delegate.Combine(this.mp, value)));
+                this._getAlbumPartyWiseCompleted = ((GetAlbumPartyWiseCompletedEventHandler)(System.Delegate.Combine(this._getAlbumPartyWiseCompleted, value)));
             }
             remove {
-                this.mp = ((GetAlbumPartyWiseCompletedEventHandler)(System.Delegate.Remove(this.mp, value)));
+                this._getAlbumPartyWiseCompleted = ((GetAlbumPartyWiseCompletedEventHandler)(System.Delegate.Remove(this._getAlbumPartyWiseCompleted, value)));
             }
         }
 
         public event GetAlbumIDWiseSmsDetailsCompletedEventHandler GetAlbumIDWiseSmsDetailsCompleted {
             add {
-                this.mq = ((GetAlbumIDWiseSmsDetailsCompletedEventHandler)(System.Delegate.Combine(this.mq, value)));
+                this._getAlbumIDWiseSmsDetailsCompleted = ((GetAlbumIDWiseSmsDetailsCompletedEventHandler)(System.Delegate.Combine(this._getAlbumIDWiseSmsDetailsCompleted, value)));
             }
             remove {
-                this.mq = ((GetAlbumIDWiseSmsDetailsCompletedEventHandler)(System.Delegate.Remove(this.mq, value)));
+                this._getAlbumIDWiseSmsDetailsCompleted = ((GetAlbumIDWiseSmsDetailsCompletedEventHandler)(System.Delegate.Remove(this._getAlbumIDWiseSmsDetailsCompleted, value)));
             }
         }
 
         public event GetAlbumIdWiseAlbumDetailsCompletedEventHandler GetAlbumIdWiseAlbumDetailsCompleted {
             add {
-                this.mr = ((GetAlbumIdWiseAlbumDetailsCompletedEventHandler)(System.Delegate.Combine(this.mr, value)));
+                this._getAlbumIdWiseAlbumDetailsCompleted = ((GetAlbumIdWiseAlbumDetailsCompletedEventHandler)(System.Delegate.Combine(this._getAlbumIdWiseAlbumDetailsCompleted, value)));
             }
             remove {
-                this.mr = ((GetAlbumIdWiseAlbumDetailsCompletedEventHandler)(System.Delegate.Remove(this.mr, value)));
+                this._getAlbumIdWiseAlbumDetailsCompleted = ((GetAlbumIdWiseAlbumDetailsCompletedEventHandler)(System.Delegate.Remove(this._getAlbumIdWiseAlbumDetailsCompleted, value)));
             }
         }
 
@@ -161,37 +161,37 @@ namespace ZenvaZo.weltariaservice {
         /// </summary>
         public event DeleteAlbumCompletedEventHandler DeleteAlbumCompleted {
             add {
-                this.ms = ((DeleteAlbumCompletedEventHandler)(System.Delegate.Combine(this.ms, value)));
+                this._deleteAlbumCompleted = ((DeleteAlbumCompletedEventHandler)(System.Delegate.Combine(this._deleteAlbumCompleted, value)));
             }
             remove {
-                this.ms = ((DeleteAlbumCompletedEventHandler)(System.Delegate.Remove(this.ms, value)));
+                this._deleteAlbumCompleted = ((DeleteAlbumCompletedEventHandler)(System.Delegate.Remove(this._deleteAlbumCompleted, value)));
             }
         }
 
         public event UpdateAlbumSMSSendDetailsCompletedEventHandler UpdateAlbumSMSSendDetailsCompleted {
             add {
-                this.mt = ((UpdateAlbumSMSSendDetailsCompletedEventHandler)(System.Delegate.Combine(this.mt, value)));
+                this._updateAlbumSMSSendDetailsCompleted = ((UpdateAlbumSMSSendDetailsCompletedEventHandler)(System.Delegate.Combine(this._updateAlbumSMSSendDetailsCompleted, value)));
             }
             remove {
-                this.mt = ((UpdateAlbumSMSSendDetailsCompletedEventHandler)(System.Delegate.Remove(this.mt, value)));
+                this._updateAlbumSMSSendDetailsCompleted = ((UpdateAlbumSMSSendDetailsCompletedEventHandler)(System.Delegate.Remove(this._updateAlbumSMSSendDetailsCompleted, value)));
             }
         }
 
         public event GetCompanyWiseAlbumCommentDetailsCompletedEventHandler GetCompanyWiseAlbumCommentDetailsCompleted {
             add {
-                this.mu = ((GetCompanyWiseAlbumCommentDetailsCompletedEventHandler)(System.Delegate.Combine(this.mu, value)));
+                this._getCompanyWiseAlbumCommentDetailsCompleted = ((GetCompanyWiseAlbumCommentDetailsCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWiseAlbumCommentDetailsCompleted, value)));
             }
             remove {
-                this.mu = ((GetCompanyWiseAlbumCommentDetailsCompletedEventHandler)(System.Delegate.Remove(this.mu, value)));
+                this._getCompanyWiseAlbumCommentDetailsCompleted = ((GetCompanyWiseAlbumCommentDetailsCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWiseAlbumCommentDetailsCompleted, value)));
             }
         }
 
         public event GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler GetCompanyWiseFilteredAlbumDetailsCompleted {
             add {
-                this.mv = ((GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler)(System.Delegate.Combine(this.mv, value)));
+                this._getCompanyWiseFilteredAlbumDetailsCompleted = ((GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler)(System.Delegate.Combine(this._getCompanyWiseFilteredAlbumDetailsCompleted, value)));
             }
             remove {
-                this.mv = ((GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler)(System.Delegate.Remove(this.mv, value)));
+                this._getCompanyWiseFilteredAlbumDetailsCompleted = ((GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler)(System.Delegate.Remove(this._getCompanyWiseFilteredAlbumDetailsCompleted, value)));
             }
         }
 
@@ -201,46 +201,46 @@ namespace ZenvaZo.weltariaservice {
         /// </summary>
         public event UpdateCancalUploadCompletedEventHandler UpdateCancalUploadCompleted {
             add {
-                this.mw = ((UpdateCancalUploadCompletedEventHandler)(System.Delegate.Combine(this.mw, value)));
+                this._updateCancalUploadCompleted = ((UpdateCancalUploadCompletedEventHandler)(System.Delegate.Combine(this._updateCancalUploadCompleted, value)));
             }
             remove {
-                this.mw = ((UpdateCancalUploadCompletedEventHandler)(System.Delegate.Remove(this.mw, value)));
+                this._updateCancalUploadCompleted = ((UpdateCancalUploadCompletedEventHandler)(System.Delegate.Remove(this._updateCancalUploadCompleted, value)));
             }
         }
 
         public event GetSMSScheduleHoursCompletedEventHandler GetSMSScheduleHoursCompleted {
             add {
-                this.mx = ((GetSMSScheduleHoursCompletedEventHandler)(System.Delegate.Combine(this.mx, value)));
+                this._getSMSScheduleHoursCompleted = ((GetSMSScheduleHoursCompletedEventHandler)(System.Delegate.Combine(this._getSMSScheduleHoursCompleted, value)));
             }
             remove {
-                this.mx = ((GetSMSScheduleHoursCompletedEventHandler)(System.Delegate.Remove(this.mx, value)));
+                this._getSMSScheduleHoursCompleted = ((GetSMSScheduleHoursCompletedEventHandler)(System.Delegate.Remove(this._getSMSScheduleHoursCompleted, value)));
             }
         }
 
         public event GetSMSScheduleIDCompletedEventHandler GetSMSScheduleIDCompleted {
             add {
-                this.my = ((GetSMSScheduleIDCompletedEventHandler)(System.Delegate.Combine(this.my, value)));
+                this._getSMSScheduleIDCompleted = ((GetSMSScheduleIDCompletedEventHandler)(System.Delegate.Combine(this._getSMSScheduleIDCompleted, value)));
             }
             remove {
-                this.my = ((GetSMSScheduleIDCompletedEventHandler)(System.Delegate.Remove(this.my, value)));
+                this._getSMSScheduleIDCompleted = ((GetSMSScheduleIDCompletedEventHandler)(System.Delegate.Remove(this._getSMSScheduleIDCompleted, value)));
             }
         }
 
         public event GetAlbumWiseImageParentIDCompletedEventHandler GetAlbumWiseImageParentIDCompleted {
             add {
-                this.mz = ((GetAlbumWiseImageParentIDCompletedEventHandler)(System.Delegate.Combine(this.mz, value)));
+                this._getAlbumWiseImageParentIDCompleted = ((GetAlbumWiseImageParentIDCompletedEventHandler)(System.Delegate.Combine(this._getAlbumWiseImageParentIDCompleted, value)));
             }
             remove {
-                this.mz = ((GetAlbumWiseImageParentIDCompletedEventHandler)(System.Delegate.Remove(this.mz, value)));
+                this._getAlbumWiseImageParentIDCompleted = ((GetAlbumWiseImageParentIDCompletedEventHandler)(System.Delegate.Remove(this._getAlbumWiseImageParentIDCompleted, value)));
             }
         }
 
         public event GetImageNameWiseImageIDCompletedEventHandler GetImageNameWiseImageIDCompleted {
             add {
-                this.na = ((GetImageNameWiseImageIDCompletedEventHandler)(System.Delegate.Combine(this.na, value)));
+                this._getImageNameWiseImageIDCompleted = ((GetImageNameWiseImageIDCompletedEventHandler)(System.Delegate.Combine(this._getImageNameWiseImageIDCompleted, value)));
             }
             remove {
-                this.na = ((GetImageNameWiseImageIDCompletedEventHandler)(System.Delegate.Remove(this.na, value)));
+                this._getImageNameWiseImageIDCompleted = ((GetImageNameWiseImageIDCompletedEventHandler)(System.Delegate.Remove(this._getImageNameWiseImageIDCompleted, value)));
             }
         }
 
@@ -251,10 +251,10 @@ namespace ZenvaZo.weltariaservice {
         /// </summary>
         public event AddAlbumImagesNewCompletedEventHandler AddAlbumImagesNewCompleted {
             add {
-                this.nb = ((AddAlbumImagesNewCompletedEventHandler)(System.Delegate.Combine(this.nb, value)));
+                this._addAlbumImagesNewCompleted = ((AddAlbumImagesNewCompletedEventHandler)(System.Delegate.Combine(this._addAlbumImagesNewCompleted, value)));
             }
             remove {
-                this.nb = ((AddAlbumImagesNewCompletedEventHandler)(System.Delegate.Remove(this.nb, value)));
+                this._addAlbumImagesNewCompleted = ((AddAlbumImagesNewCompletedEventHandler)(System.Delegate.Remove(this._addAlbumImagesNewCompleted, value)));
             }
         }
 
@@ -264,10 +264,10 @@ namespace ZenvaZo.weltariaservice {
         /// </summary>
         public event AddAlbumImagesCompletedEventHandler AddAlbumImagesCompleted {
             add {
-                this.nc = ((AddAlbumImagesCompletedEventHandler)(System.Delegate.Combine(this.nc, value)));
+                this._addAlbumImagesCompleted = ((AddAlbumImagesCompletedEventHandler)(System.Delegate.Combine(this._addAlbumImagesCompleted, value)));
             }
             remove {
-                this.nc = ((AddAlbumImagesCompletedEventHandler)(System.Delegate.Remove(this.nc, value)));
+                this._addAlbumImagesCompleted = ((AddAlbumImagesCompletedEventHandler)(System.Delegate.Remove(this._addAlbumImagesCompleted, value)));
             }
         }
     }

@@ -10,158 +10,158 @@ namespace ZenvaZo.weltariaservice {
         
         /// <remarks/>
         public event UpdateAlbumImagesCountCompletedEventHandler UpdateAlbumImagesCountCompleted {
-            add { nd += value; }
-            remove { nd -= value; }
+            add { _updateAlbumImagesCountCompleted += value; }
+            remove { _updateAlbumImagesCountCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAlbumFWLWVideoCompletedEventHandler UpdateAlbumFWLWVideoCompleted {
-            add { ne += value; }
-            remove { ne -= value; }
+            add { _updateAlbumFWLWVideoCompleted += value; }
+            remove { _updateAlbumFWLWVideoCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAlbumSoundCompletedEventHandler UpdateAlbumSoundCompleted {
-            add { nf += value; }
-            remove { nf -= value; }
+            add { _updateAlbumSoundCompleted += value; }
+            remove { _updateAlbumSoundCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAlbumStartDTCompletedEventHandler UpdateAlbumStartDTCompleted {
-            add { ng += value; }
-            remove { ng -= value; }
+            add { _updateAlbumStartDTCompleted += value; }
+            remove { _updateAlbumStartDTCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAlbumEndDTCompletedEventHandler UpdateAlbumEndDTCompleted {
-            add { nh += value; }
-            remove { nh -= value; }
+            add { _updateAlbumEndDTCompleted += value; }
+            remove { _updateAlbumEndDTCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertAlbumWithVideoNewCompletedEventHandler InsertAlbumWithVideoNewCompleted {
-            add { ni += value; }
-            remove { ni -= value; }
+            add { _insertAlbumWithVideoNewCompleted += value; }
+            remove { _insertAlbumWithVideoNewCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertAlbumWithVideoWithAlbumQoutaCompletedEventHandler InsertAlbumWithVideoWithAlbumQoutaCompleted {
-            add { nj += value; }
-            remove { nj -= value; }
+            add { _insertAlbumWithVideoWithAlbumQoutaCompleted += value; }
+            remove { _insertAlbumWithVideoWithAlbumQoutaCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertAlbumWithNewAlbumIdCompletedEventHandler InsertAlbumWithNewAlbumIdCompleted {
-            add { nk += value; }
-            remove { nk -= value; }
+            add { _insertAlbumWithNewAlbumIdCompleted += value; }
+            remove { _insertAlbumWithNewAlbumIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertAlbumWithVideoCompletedEventHandler InsertAlbumWithVideoCompleted {
-            add { nl += value; }
-            remove { nl -= value; }
+            add { _insertAlbumWithVideoCompleted += value; }
+            remove { _insertAlbumWithVideoCompleted -= value; }
         }
         
         /// <remarks/>
         public event getAlbumQuotaCompletedEventHandler getAlbumQuotaCompleted {
-            add { nm += value; }
-            remove { nm -= value; }
+            add { _getAlbumQuotaCompleted += value; }
+            remove { _getAlbumQuotaCompleted -= value; }
         }
         
         /// <remarks/>
         public event getAlbumQuotaPartyCompletedEventHandler getAlbumQuotaPartyCompleted {
-            add { nn += value; }
-            remove { nn -= value; }
+            add { _getAlbumQuotaPartyCompleted += value; }
+            remove { _getAlbumQuotaPartyCompleted -= value; }
         }
         
         /// <remarks/>
         public event updateAlbumQuotaPartyCompletedEventHandler updateAlbumQuotaPartyCompleted {
-            add { no += value; }
-            remove { no -= value; }
+            add { _updateAlbumQuotaPartyCompleted += value; }
+            remove { _updateAlbumQuotaPartyCompleted -= value; }
         }
         
         /// <remarks/>
         public event getAlbumQuotaValidityWiseCompletedEventHandler getAlbumQuotaValidityWiseCompleted {
-            add { np += value; }
-            remove { np -= value; }
+            add { _getAlbumQuotaValidityWiseCompleted += value; }
+            remove { _getAlbumQuotaValidityWiseCompleted -= value; }
         }
         
         /// <remarks/>
         public event getAlbumQuotaSingleValidityCompletedEventHandler getAlbumQuotaSingleValidityCompleted {
-            add { nq += value; }
-            remove { nq -= value; }
+            add { _getAlbumQuotaSingleValidityCompleted += value; }
+            remove { _getAlbumQuotaSingleValidityCompleted -= value; }
         }
         
         /// <remarks/>
         public event updateAlbumQuotaSingleValidityCompletedEventHandler updateAlbumQuotaSingleValidityCompleted {
-            add { nr += value; }
-            remove { nr -= value; }
+            add { _updateAlbumQuotaSingleValidityCompleted += value; }
+            remove { _updateAlbumQuotaSingleValidityCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetAlbumIdCompletedEventHandler GetAlbumIdCompleted {
-            add { ns += value; }
-            remove { ns -= value; }
+            add { _getAlbumIdCompleted += value; }
+            remove { _getAlbumIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event CheckAlbumIdDuplicateCompletedEventHandler CheckAlbumIdDuplicateCompleted {
-            add { nt += value; }
-            remove { nt -= value; }
+            add { _checkAlbumIdDuplicateCompleted += value; }
+            remove { _checkAlbumIdDuplicateCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertAlbumCompletedEventHandler InsertAlbumCompleted {
-            add { nu += value; }
-            remove { nu -= value; }
+            add { _insertAlbumCompleted += value; }
+            remove { _insertAlbumCompleted -= value; }
         }
         
         /// <remarks/>
         public event UpdateAlbumCompletedEventHandler UpdateAlbumCompleted {
-            add { nv += value; }
-            remove { nv -= value; }
+            add { _updateAlbumCompleted += value; }
+            remove { _updateAlbumCompleted -= value; }
         }
         
         /// <remarks/>
         public event RenewAlbumCompletedEventHandler RenewAlbumCompleted {
-            add { nw += value; }
-            remove { nw -= value; }
+            add { _renewAlbumCompleted += value; }
+            remove { _renewAlbumCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetRenewAlbumsCompletedEventHandler GetRenewAlbumsCompleted {
-            add { nx += value; }
-            remove { nx -= value; }
+            add { _getRenewAlbumsCompleted += value; }
+            remove { _getRenewAlbumsCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetFtpDetailsCompletedEventHandler GetFtpDetailsCompleted {
-            add { ny += value; }
-            remove { ny -= value; }
+            add { _getFtpDetailsCompleted += value; }
+            remove { _getFtpDetailsCompleted -= value; }
         }
         
         /// <remarks/>
         public event InsertSMSLogCompletedEventHandler InsertSMSLogCompleted {
-            add { nz += value; }
-            remove { nz -= value; }
+            add { _insertSMSLogCompleted += value; }
+            remove { _insertSMSLogCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetCurrentDateTimeDetailsCompletedEventHandler GetCurrentDateTimeDetailsCompleted {
-            add { oa += value; }
-            remove { oa -= value; }
+            add { _getCurrentDateTimeDetailsCompleted += value; }
+            remove { _getCurrentDateTimeDetailsCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetUploaderPartyListCompletedEventHandler GetUploaderPartyListCompleted {
-            add { ob += value; }
-            remove { ob -= value; }
+            add { _getUploaderPartyListCompleted += value; }
+            remove { _getUploaderPartyListCompleted -= value; }
         }
         
         /// <remarks/>
         public event GetSMSCredentialsCompletedEventHandler GetSMSCredentialsCompleted {
-            add { oc += value; }
-            remove { oc -= value; }
+            add { _getSMSCredentialsCompleted += value; }
+            remove { _getSMSCredentialsCompleted -= value; }
         }
     }
 }

@@ -38,11 +38,11 @@ namespace ZenvaZo.weltariaservice {
         /// silently, and so is any server or transport error carried in it.
         /// </summary>
         private void OnGetCompanyWiseFilteredAlbumDetailsOperationCompleted(object arg) {
-            if ((this.mv != null)) {
+            if ((this._getCompanyWiseFilteredAlbumDetailsCompleted != null)) {
                 // The protocol always passes an InvokeCompletedEventArgs to this callback, so the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mv(this, new GetCompanyWiseFilteredAlbumDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getCompanyWiseFilteredAlbumDetailsCompleted(this, new GetCompanyWiseFilteredAlbumDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -91,9 +91,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateCancalUploadOperationCompleted(object arg) {
-            if ((this.mw != null)) {
+            if ((this._updateCancalUploadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mw(this, new UpdateCancalUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateCancalUploadCompleted(this, new UpdateCancalUploadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -121,9 +121,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetSMSScheduleHoursOperationCompleted(object arg) {
-            if ((this.mx != null)) {
+            if ((this._getSMSScheduleHoursCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mx(this, new GetSMSScheduleHoursCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getSMSScheduleHoursCompleted(this, new GetSMSScheduleHoursCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetSMSScheduleIDOperationCompleted(object arg) {
-            if ((this.my != null)) {
+            if ((this._getSMSScheduleIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.my(this, new GetSMSScheduleIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getSMSScheduleIDCompleted(this, new GetSMSScheduleIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,9 +181,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetAlbumWiseImageParentIDOperationCompleted(object arg) {
-            if ((this.mz != null)) {
+            if ((this._getAlbumWiseImageParentIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mz(this, new GetAlbumWiseImageParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumWiseImageParentIDCompleted(this, new GetAlbumWiseImageParentIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -213,9 +213,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetImageNameWiseImageIDOperationCompleted(object arg) {
-            if ((this.na != null)) {
+            if ((this._getImageNameWiseImageIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.na(this, new GetImageNameWiseImageIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getImageNameWiseImageIDCompleted(this, new GetImageNameWiseImageIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,9 +252,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnAddAlbumImagesNewOperationCompleted(object arg) {
-            if ((this.nb != null)) {
+            if ((this._addAlbumImagesNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nb(this, new AddAlbumImagesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._addAlbumImagesNewCompleted(this, new AddAlbumImagesNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnAddAlbumImagesOperationCompleted(object arg) {
-            if ((this.nc != null)) {
+            if ((this._addAlbumImagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nc(this, new AddAlbumImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._addAlbumImagesCompleted(this, new AddAlbumImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +313,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumImagesCountOperationCompleted(object arg) {
-            if ((this.nd != null)) {
+            if ((this._updateAlbumImagesCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nd(this, new UpdateAlbumImagesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumImagesCountCompleted(this, new UpdateAlbumImagesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumFWLWVideoOperationCompleted(object arg) {
-            if ((this.ne != null)) {
+            if ((this._updateAlbumFWLWVideoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ne(this, new UpdateAlbumFWLWVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumFWLWVideoCompleted(this, new UpdateAlbumFWLWVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -381,9 +381,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumSoundOperationCompleted(object arg) {
-            if ((this.nf != null)) {
+            if ((this._updateAlbumSoundCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nf(this, new UpdateAlbumSoundCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumSoundCompleted(this, new UpdateAlbumSoundCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumStartDTOperationCompleted(object arg) {
-            if ((this.ng != null)) {
+            if ((this._updateAlbumStartDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ng(this, new UpdateAlbumStartDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumStartDTCompleted(this, new UpdateAlbumStartDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnUpdateAlbumEndDTOperationCompleted(object arg) {
-            if ((this.nh != null)) {
+            if ((this._updateAlbumEndDTCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nh(this, new UpdateAlbumEndDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumEndDTCompleted(this, new UpdateAlbumEndDTCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -557,9 +557,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnInsertAlbumWithVideoNewOperationCompleted(object arg) {
-            if ((this.ni != null)) {
+            if ((this._insertAlbumWithVideoNewCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ni(this, new InsertAlbumWithVideoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._insertAlbumWithVideoNewCompleted(this, new InsertAlbumWithVideoNewCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

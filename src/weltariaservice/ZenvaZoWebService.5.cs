@@ -66,12 +66,12 @@ namespace ZenvaZo.weltariaservice {
         private void OnInsertAlbumWithVideoWithAlbumQoutaOperationCompleted(object arg) {
             // With no handler attached, the response is dropped, including any Error, so a failed
             // insert passes without notice.
-            if ((this.nj != null)) {
+            if ((this._insertAlbumWithVideoWithAlbumQoutaCompleted != null)) {
                 // arg is the InvokeCompletedEventArgs built by the base class. Results is the raw
                 // response array whose first element is the string return, and Error and Cancelled
                 // are carried over as they are.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nj(this, new InsertAlbumWithVideoWithAlbumQoutaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._insertAlbumWithVideoWithAlbumQoutaCompleted(this, new InsertAlbumWithVideoWithAlbumQoutaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace ZenvaZo.weltariaservice {
         /// from the call are discarded.
         /// </summary>
         private void OnInsertAlbumWithNewAlbumIdOperationCompleted(object arg) {
-            if ((this.nk != null)) {
+            if ((this._insertAlbumWithNewAlbumIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nk(this, new InsertAlbumWithNewAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._insertAlbumWithNewAlbumIdCompleted(this, new InsertAlbumWithNewAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace ZenvaZo.weltariaservice {
         /// check Error before reading the returned string.
         /// </summary>
         private void OnInsertAlbumWithVideoOperationCompleted(object arg) {
-            if ((this.nl != null)) {
+            if ((this._insertAlbumWithVideoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nl(this, new InsertAlbumWithVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._insertAlbumWithVideoCompleted(this, new InsertAlbumWithVideoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -319,9 +319,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaOperationCompleted(object arg) {
-            if ((this.nm != null)) {
+            if ((this._getAlbumQuotaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nm(this, new getAlbumQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumQuotaCompleted(this, new getAlbumQuotaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaPartyOperationCompleted(object arg) {
-            if ((this.nn != null)) {
+            if ((this._getAlbumQuotaPartyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nn(this, new getAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumQuotaPartyCompleted(this, new getAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnupdateAlbumQuotaPartyOperationCompleted(object arg) {
-            if ((this.no != null)) {
+            if ((this._updateAlbumQuotaPartyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.no(this, new updateAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumQuotaPartyCompleted(this, new updateAlbumQuotaPartyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaValidityWiseOperationCompleted(object arg) {
-            if ((this.np != null)) {
+            if ((this._getAlbumQuotaValidityWiseCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.np(this, new getAlbumQuotaValidityWiseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumQuotaValidityWiseCompleted(this, new getAlbumQuotaValidityWiseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OngetAlbumQuotaSingleValidityOperationCompleted(object arg) {
-            if ((this.nq != null)) {
+            if ((this._getAlbumQuotaSingleValidityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nq(this, new getAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumQuotaSingleValidityCompleted(this, new getAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnupdateAlbumQuotaSingleValidityOperationCompleted(object arg) {
-            if ((this.nr != null)) {
+            if ((this._updateAlbumQuotaSingleValidityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nr(this, new updateAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._updateAlbumQuotaSingleValidityCompleted(this, new updateAlbumQuotaSingleValidityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetAlbumIdOperationCompleted(object arg) {
-            if ((this.ns != null)) {
+            if ((this._getAlbumIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ns(this, new GetAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getAlbumIdCompleted(this, new GetAlbumIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -563,9 +563,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnCheckAlbumIdDuplicateOperationCompleted(object arg) {
-            if ((this.nt != null)) {
+            if ((this._checkAlbumIdDuplicateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nt(this, new CheckAlbumIdDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._checkAlbumIdDuplicateCompleted(this, new CheckAlbumIdDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -659,9 +659,9 @@ namespace ZenvaZo.weltariaservice {
         /// subscribers, the outcome is lost.
         /// </summary>
         private void OnInsertAlbumOperationCompleted(object arg) {
-            if ((this.nu != null)) {
+            if ((this._insertAlbumCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nu(this, new InsertAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._insertAlbumCompleted(this, new InsertAlbumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -32,9 +32,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetFtpDetailsOperationCompleted(object arg) {
-            if ((this.ny != null)) {
+            if ((this._getFtpDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ny(this, new GetFtpDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getFtpDetailsCompleted(this, new GetFtpDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -59,9 +59,9 @@ namespace ZenvaZo.weltariaservice {
         }
         
         private void OnGetCurrentDateTimeDetailsOperationCompleted(object arg) {
-            if ((this.oa != null)) {
+            if ((this._getCurrentDateTimeDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oa(this, new GetCurrentDateTimeDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this._getCurrentDateTimeDetailsCompleted(this, new GetCurrentDateTimeDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -150,107 +150,107 @@ namespace ZenvaZo.weltariaservice {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private GetCompanyWiseLicenseStatusCompletedEventHandler me;
+        private GetCompanyWiseLicenseStatusCompletedEventHandler _getCompanyWiseLicenseStatusCompleted;
         
-        private GetCompanyWiseActivePlansDetailsCompletedEventHandler mf;
+        private GetCompanyWiseActivePlansDetailsCompletedEventHandler _getCompanyWiseActivePlansDetailsCompleted;
         
-        private GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler mg;
+        private GetCompanyWiseAlbumSizeCompressionDetailsCompletedEventHandler _getCompanyWiseAlbumSizeCompressionDetailsCompleted;
         
-        private GetCompanyWrkingServerDetailsCompletedEventHandler mh;
+        private GetCompanyWrkingServerDetailsCompletedEventHandler _getCompanyWrkingServerDetailsCompleted;
         
-        private InsertPartyCompletedEventHandler mi;
+        private InsertPartyCompletedEventHandler _insertPartyCompleted;
         
-        private UpdatePartyCompletedEventHandler mj;
+        private UpdatePartyCompletedEventHandler _updatePartyCompleted;
         
-        private DeletePartyCompletedEventHandler mk;
+        private DeletePartyCompletedEventHandler _deletePartyCompleted;
         
-        private UpdatePartyWithUserIdCompletedEventHandler ml;
+        private UpdatePartyWithUserIdCompletedEventHandler _updatePartyWithUserIdCompleted;
         
-        private GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler mm;
+        private GetIsUserNamePhoneEmailAlreadyExistCompletedEventHandler _getIsUserNamePhoneEmailAlreadyExistCompleted;
         
-        private UpdateSmsServiceCompletedEventHandler mn;
+        private UpdateSmsServiceCompletedEventHandler _updateSmsServiceCompleted;
         
-        private UpdateCPAlbumPreviewCompletedEventHandler mo;
+        private UpdateCPAlbumPreviewCompletedEventHandler _updateCPAlbumPreviewCompleted;
         
-        private GetAlbumPartyWiseCompletedEventHandler mp;
+        private GetAlbumPartyWiseCompletedEventHandler _getAlbumPartyWiseCompleted;
         
-        private GetAlbumIDWiseSmsDetailsCompletedEventHandler mq;
+        private GetAlbumIDWiseSmsDetailsCompletedEventHandler _getAlbumIDWiseSmsDetailsCompleted;
         
-        private GetAlbumIdWiseAlbumDetailsCompletedEventHandler mr;
+        private GetAlbumIdWiseAlbumDetailsCompletedEventHandler _getAlbumIdWiseAlbumDetailsCompleted;
         
-        private DeleteAlbumCompletedEventHandler ms;
+        private DeleteAlbumCompletedEventHandler _deleteAlbumCompleted;
         
-        private UpdateAlbumSMSSendDetailsCompletedEventHandler mt;
+        private UpdateAlbumSMSSendDetailsCompletedEventHandler _updateAlbumSMSSendDetailsCompleted;
         
-        private GetCompanyWiseAlbumCommentDetailsCompletedEventHandler mu;
+        private GetCompanyWiseAlbumCommentDetailsCompletedEventHandler _getCompanyWiseAlbumCommentDetailsCompleted;
         
-        private GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler mv;
+        private GetCompanyWiseFilteredAlbumDetailsCompletedEventHandler _getCompanyWiseFilteredAlbumDetailsCompleted;
         
-        private UpdateCancalUploadCompletedEventHandler mw;
+        private UpdateCancalUploadCompletedEventHandler _updateCancalUploadCompleted;
         
-        private GetSMSScheduleHoursCompletedEventHandler mx;
+        private GetSMSScheduleHoursCompletedEventHandler _getSMSScheduleHoursCompleted;
         
-        private GetSMSScheduleIDCompletedEventHandler my;
+        private GetSMSScheduleIDCompletedEventHandler _getSMSScheduleIDCompleted;
         
-        private GetAlbumWiseImageParentIDCompletedEventHandler mz;
+        private GetAlbumWiseImageParentIDCompletedEventHandler _getAlbumWiseImageParentIDCompleted;
         
-        private GetImageNameWiseImageIDCompletedEventHandler na;
+        private GetImageNameWiseImageIDCompletedEventHandler _getImageNameWiseImageIDCompleted;
         
-        private AddAlbumImagesNewCompletedEventHandler nb;
+        private AddAlbumImagesNewCompletedEventHandler _addAlbumImagesNewCompleted;
         
-        private AddAlbumImagesCompletedEventHandler nc;
+        private AddAlbumImagesCompletedEventHandler _addAlbumImagesCompleted;
         
-        private UpdateAlbumImagesCountCompletedEventHandler nd;
+        private UpdateAlbumImagesCountCompletedEventHandler _updateAlbumImagesCountCompleted;
         
-        private UpdateAlbumFWLWVideoCompletedEventHandler ne;
+        private UpdateAlbumFWLWVideoCompletedEventHandler _updateAlbumFWLWVideoCompleted;
         
-        private UpdateAlbumSoundCompletedEventHandler nf;
+        private UpdateAlbumSoundCompletedEventHandler _updateAlbumSoundCompleted;
         
-        private UpdateAlbumStartDTCompletedEventHandler ng;
+        private UpdateAlbumStartDTCompletedEventHandler _updateAlbumStartDTCompleted;
         
-        private UpdateAlbumEndDTCompletedEventHandler nh;
+        private UpdateAlbumEndDTCompletedEventHandler _updateAlbumEndDTCompleted;
         
-        private InsertAlbumWithVideoNewCompletedEventHandler ni;
+        private InsertAlbumWithVideoNewCompletedEventHandler _insertAlbumWithVideoNewCompleted;
         
-        private InsertAlbumWithVideoWithAlbumQoutaCompletedEventHandler nj;
+        private InsertAlbumWithVideoWithAlbumQoutaCompletedEventHandler _insertAlbumWithVideoWithAlbumQoutaCompleted;
         
-        private InsertAlbumWithNewAlbumIdCompletedEventHandler nk;
+        private InsertAlbumWithNewAlbumIdCompletedEventHandler _insertAlbumWithNewAlbumIdCompleted;
         
-        private InsertAlbumWithVideoCompletedEventHandler nl;
+        private InsertAlbumWithVideoCompletedEventHandler _insertAlbumWithVideoCompleted;
         
-        private getAlbumQuotaCompletedEventHandler nm;
+        private getAlbumQuotaCompletedEventHandler _getAlbumQuotaCompleted;
         
-        private getAlbumQuotaPartyCompletedEventHandler nn;
+        private getAlbumQuotaPartyCompletedEventHandler _getAlbumQuotaPartyCompleted;
         
-        private updateAlbumQuotaPartyCompletedEventHandler no;
+        private updateAlbumQuotaPartyCompletedEventHandler _updateAlbumQuotaPartyCompleted;
         
-        private getAlbumQuotaValidityWiseCompletedEventHandler np;
+        private getAlbumQuotaValidityWiseCompletedEventHandler _getAlbumQuotaValidityWiseCompleted;
         
-        private getAlbumQuotaSingleValidityCompletedEventHandler nq;
+        private getAlbumQuotaSingleValidityCompletedEventHandler _getAlbumQuotaSingleValidityCompleted;
         
-        private updateAlbumQuotaSingleValidityCompletedEventHandler nr;
+        private updateAlbumQuotaSingleValidityCompletedEventHandler _updateAlbumQuotaSingleValidityCompleted;
         
-        private GetAlbumIdCompletedEventHandler ns;
+        private GetAlbumIdCompletedEventHandler _getAlbumIdCompleted;
         
-        private CheckAlbumIdDuplicateCompletedEventHandler nt;
+        private CheckAlbumIdDuplicateCompletedEventHandler _checkAlbumIdDuplicateCompleted;
         
-        private InsertAlbumCompletedEventHandler nu;
+        private InsertAlbumCompletedEventHandler _insertAlbumCompleted;
         
-        private UpdateAlbumCompletedEventHandler nv;
+        private UpdateAlbumCompletedEventHandler _updateAlbumCompleted;
         
-        private RenewAlbumCompletedEventHandler nw;
+        private RenewAlbumCompletedEventHandler _renewAlbumCompleted;
         
-        private GetRenewAlbumsCompletedEventHandler nx;
+        private GetRenewAlbumsCompletedEventHandler _getRenewAlbumsCompleted;
         
-        private GetFtpDetailsCompletedEventHandler ny;
+        private GetFtpDetailsCompletedEventHandler _getFtpDetailsCompleted;
         
-        private InsertSMSLogCompletedEventHandler nz;
+        private InsertSMSLogCompletedEventHandler _insertSMSLogCompleted;
         
-        private GetCurrentDateTimeDetailsCompletedEventHandler oa;
+        private GetCurrentDateTimeDetailsCompletedEventHandler _getCurrentDateTimeDetailsCompleted;
         
-        private GetUploaderPartyListCompletedEventHandler ob;
+        private GetUploaderPartyListCompletedEventHandler _getUploaderPartyListCompleted;
         
-        private GetSMSCredentialsCompletedEventHandler oc;
+        private GetSMSCredentialsCompletedEventHandler _getSMSCredentialsCompleted;
 
 		/// <remarks/>
 		public ZenvaZoWebService() {
