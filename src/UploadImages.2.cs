@@ -507,7 +507,7 @@ namespace ZenvaZo
                     {
                         if (resultList.Count > 0)
                         {
-                            var u = new u();
+                            var fileNameCollector = new FileNameCollector();
                             dgv_ImagesUpload.Columns.Clear();
                             // The column order here fixes the cell positions behind the
                             // dgv_ImagesUpload_Cell* keys used further down and in
@@ -567,11 +567,11 @@ namespace ZenvaZo
                                         || file.ToLower().EndsWith(".png")).ToList();
                             }
 
-                            u.fileNames = new List<StringValue>();
-                            imgSizeList.ForEach(u.pp);
+                            fileNameCollector.fileNames = new List<StringValue>();
+                            imgSizeList.ForEach(fileNameCollector.AddFileName);
                             // Null entries are dropped before sorting. The order then comes from
                             // MyComparer, not from the file system.
-                            var fileList = u.fileNames.Where(item => item != null).AsEnumerable().OrderBy(item => item.Value, new MyComparer()).ToList();
+                            var fileList = fileNameCollector.fileNames.Where(item => item != null).AsEnumerable().OrderBy(item => item.Value, new MyComparer()).ToList();
 
                             int folder = 1;
                             int totalFiles = 0;
