@@ -57,7 +57,7 @@ namespace ZenvaZo
                     // about 78.6pt.
                     float[] widths = new float[] { 4f, 4f, 4f, 4f, 4f, 4f, 4f };
                     table.SetWidths(widths);
-                    table.HorizontalAlignment = 0;
+                    table.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.SpacingBefore = 20f;
                     table.SpacingAfter = 30f;
 
@@ -78,10 +78,9 @@ namespace ZenvaZo
                     Spacing.PaddingBottom = 5f;
                     Spacing.Colspan = 3;
                     Spacing.PaddingLeft = 10f;
-                    // 2 is the bottom border side.
-                    Spacing.DisableBorderSide(2);
+                    Spacing.DisableBorderSide(Rectangle.BOTTOM_BORDER);
                     Spacing.Rowspan = 2;
-                    Spacing.HorizontalAlignment = 0;
+                    Spacing.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(Spacing);
 
 
@@ -91,7 +90,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -100,7 +99,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 3;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 5;
+                    cell1.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell1);
 
                     // This blank single column plus the Album ID label (1) and value (2) completes
@@ -110,7 +109,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -119,7 +118,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -128,7 +127,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 2;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 5;
+                    cell1.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell1);
 
 
@@ -139,7 +138,7 @@ namespace ZenvaZo
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
                     cell.PaddingLeft = 10f;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell);
 
                     cell1 = new PdfPCell(new Phrase(Phone, Regularbig));
@@ -147,7 +146,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 2;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 5;
+                    cell1.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell1);
 
                     // This blank cell separates contact from upload date, giving 1 + 2 + 1 + 1 + 2
@@ -157,7 +156,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -167,7 +166,7 @@ namespace ZenvaZo
                     cell.Colspan = 1;
                     cell.Rowspan = 1;
                     cell.PaddingLeft = 10f;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell);
 
                     cell1 = new PdfPCell(new Phrase(AlbumDate, Regularbig));
@@ -175,14 +174,14 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 2;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 5;
+                    cell1.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell1);
 
                     cell = new PdfPCell(new Phrase("Feedback By", Bold));
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -191,7 +190,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 2;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
                     // Spans 2 columns, so Feedback By (1 + 2) plus this (2 + 2) fills all 7.
@@ -200,7 +199,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 2;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -210,14 +209,14 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 2;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 5;
+                    cell1.VerticalAlignment = Element.ALIGN_MIDDLE;
                     table.AddCell(cell1);
 
                     cell = new PdfPCell(new Phrase("Feedback Date", Bold));
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -227,7 +226,7 @@ namespace ZenvaZo
                     // Six columns plus the label make up a full row.
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
                     // A full-width empty row separates the details from the feedback section.
@@ -236,7 +235,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 7;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -244,7 +243,7 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 7;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -253,7 +252,7 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -262,7 +261,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
 
@@ -270,7 +269,7 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -279,7 +278,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
                     cell = new PdfPCell(new Phrase("Inner Images", Bold));
@@ -289,8 +288,8 @@ namespace ZenvaZo
                     // The label and text cells together cover all 7 columns of one row, so Back
                     // Image starts on the next row.
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
-                    cell.DisableBorderSide(2);
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
+                    cell.DisableBorderSide(Rectangle.BOTTOM_BORDER);
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -299,8 +298,8 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.VerticalAlignment = 4;
-                    cell1.DisableBorderSide(2);
+                    cell1.VerticalAlignment = Element.ALIGN_TOP;
+                    cell1.DisableBorderSide(Rectangle.BOTTOM_BORDER);
                     table.AddCell(cell1);
 
 
@@ -310,7 +309,7 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -319,7 +318,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
 
@@ -327,7 +326,7 @@ namespace ZenvaZo
                     cell.PaddingTop = 5f;
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -336,7 +335,7 @@ namespace ZenvaZo
                     cell1.PaddingBottom = 5f;
                     cell1.Colspan = 6;
                     cell1.Rowspan = 1;
-                    cell1.HorizontalAlignment = 0;
+                    cell1.HorizontalAlignment = Element.ALIGN_LEFT;
                     table.AddCell(cell1);
 
                     // The version and support cells split the last row 3 + 4.
@@ -345,7 +344,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 3;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -354,7 +353,7 @@ namespace ZenvaZo
                     cell.PaddingBottom = 5f;
                     cell.Colspan = 4;
                     cell.Rowspan = 1;
-                    cell.VerticalAlignment = 5;
+                    cell.VerticalAlignment = Element.ALIGN_MIDDLE;
                     cell.PaddingLeft = 10f;
                     table.AddCell(cell);
 
@@ -402,18 +401,17 @@ namespace ZenvaZo
 
             // With empty content, the spacer would collapse without a minimum height.
             BlankCell.MinimumHeight = 20f;
-            // 1 is horizontal center.
-            Company.HorizontalAlignment = 1;
-            Add.HorizontalAlignment = 1;
-            BlankCell.HorizontalAlignment = 1;
+            Company.HorizontalAlignment = Element.ALIGN_CENTER;
+            Add.HorizontalAlignment = Element.ALIGN_CENTER;
+            BlankCell.HorizontalAlignment = Element.ALIGN_CENTER;
 
-            // 2 is the bottom border and 1 is the top. Removing them joins the three cells into a
-            // single box with no inner lines.
-            Company.DisableBorderSide(2);
-            Add.DisableBorderSide(2);
-            BlankCell.DisableBorderSide(2);
-            Add.DisableBorderSide(1);
-            BlankCell.DisableBorderSide(1);
+            // Removing the bottom and top borders joins the three cells into a single box with no
+            // inner lines.
+            Company.DisableBorderSide(Rectangle.BOTTOM_BORDER);
+            Add.DisableBorderSide(Rectangle.BOTTOM_BORDER);
+            BlankCell.DisableBorderSide(Rectangle.BOTTOM_BORDER);
+            Add.DisableBorderSide(Rectangle.TOP_BORDER);
+            BlankCell.DisableBorderSide(Rectangle.TOP_BORDER);
             table.AddCell(Company);
             table.AddCell(Add);
             table.AddCell(BlankCell);
