@@ -73,15 +73,15 @@ namespace ZenvaZo
                     Font Regularbig = new Font();
                     Regularbig.Size = 15;
 
-                    PdfPCell Spacing = new PdfPCell(new Phrase(PartyName + Environment.NewLine + Location, Regular));
-                    Spacing.PaddingTop = 5f;
-                    Spacing.PaddingBottom = 5f;
-                    Spacing.Colspan = 3;
-                    Spacing.PaddingLeft = 10f;
-                    Spacing.DisableBorderSide(Rectangle.BOTTOM_BORDER);
-                    Spacing.Rowspan = 2;
-                    Spacing.HorizontalAlignment = Element.ALIGN_LEFT;
-                    table.AddCell(Spacing);
+                    PdfPCell PartyCell = new PdfPCell(new Phrase(PartyName + Environment.NewLine + Location, Regular));
+                    PartyCell.PaddingTop = 5f;
+                    PartyCell.PaddingBottom = 5f;
+                    PartyCell.Colspan = 3;
+                    PartyCell.PaddingLeft = 10f;
+                    PartyCell.DisableBorderSide(Rectangle.BOTTOM_BORDER);
+                    PartyCell.Rowspan = 2;
+                    PartyCell.HorizontalAlignment = Element.ALIGN_LEFT;
+                    table.AddCell(PartyCell);
 
 
 
