@@ -20,8 +20,8 @@ namespace ZenvaZo
 
         private void RearrangeAlbums_Load(object sender, EventArgs e)
         {
-            string dbConString = cmn.getOneRecordLocal("Select folderpath from config");
-            DirectoryInfo dirAlbum = new DirectoryInfo(dbConString + @"\ServerDownload");
+            string folderPath = cmn.getOneRecordLocal("Select folderpath from config");
+            DirectoryInfo dirAlbum = new DirectoryInfo(folderPath + @"\ServerDownload");
             DirectoryInfo[] albumFolders = dirAlbum.GetDirectories();
             List<String> fileNames = new List<string>();
             // Thumbnails are added in AlbumArrangeID order; an album with no matching folder or
