@@ -30,8 +30,7 @@ namespace ZenvaZo
                     // a null ID becomes an empty literal.
                     string Query = "Select Uploads.Album_ID,Uploads.Album_Name,Uploads.Job_No,Party.PartyName,Party.City,Party.Phone,Uploads.Album_UploadDate,Uploads.Comment_By,Uploads.Cmnt_InsrtDate,Uploads.Comment\r\n                             FROM Uploads Left Join Party on Uploads.PartyId=Party.Id\r\n                             Where Uploads.Album_ID='" + (AlbumID ?? string.Empty).Replace("'", "''") + "'";
 
-                    DataTable dt = new DataTable("OrderDetail");
-                    dt = cmn.getDataTableLocal(Query);
+                    DataTable dt = cmn.getDataTableLocal(Query);
 
                     // At least one matching row is required. With no row, Rows[0] throws
                     // IndexOutOfRangeException, which the IOException handler does not catch.
@@ -379,9 +378,8 @@ namespace ZenvaZo
         {
             string Query = "Select CompName,CompAdd,CompPhone from Company";
 
-            DataTable CompanyDetail = new DataTable("Company");
             // The first Company row is used, so the table must have at least one row.
-            CompanyDetail = cmn.getDataTableLocal(Query);
+            DataTable CompanyDetail = cmn.getDataTableLocal(Query);
 
             string CompanyName = Convert.ToString(CompanyDetail.Rows[0]["CompName"]);
             string CompanyAdd = Convert.ToString(CompanyDetail.Rows[0]["CompAdd"]);
