@@ -88,20 +88,19 @@ namespace ZenvaZo
 
                 int i = 0;
                 string[] Imgsplt = imgPath.ToString().Split('\\');
-                string Musername = Imgsplt[Imgsplt.Length - 1];
+                string directoryName = Imgsplt[Imgsplt.Length - 1];
 
-                if (Musername.Contains("_"))
+                if (directoryName.Contains("_"))
                 {
                     // The text after the first underscore in the folder name is sanitised when it
                     // has an apostrophe or the folder is missing. Every occurrence of it in the
                     // path is then replaced.
-                    string UsernameRepleace = Musername.Substring(Musername.IndexOf('_') + 1);
-                    string Footerusername = "";
-                    if (UsernameRepleace.Contains("'") || !Directory.Exists(imgPath))
+                    string nameAfterUnderscore = directoryName.Substring(directoryName.IndexOf('_') + 1);
+                    string cleanedName = "";
+                    if (nameAfterUnderscore.Contains("'") || !Directory.Exists(imgPath))
                     {
-                        Footerusername = _cmn.RemoveSpecialCharacters(UsernameRepleace);
-                        string UPath = imgPath.Replace(UsernameRepleace, Footerusername);
-                        imgPath = UPath;
+                        cleanedName = _cmn.RemoveSpecialCharacters(nameAfterUnderscore);
+                        imgPath = imgPath.Replace(nameAfterUnderscore, cleanedName);
                     }
                 }
                 DataTable dt = new DataTable();
@@ -113,22 +112,22 @@ namespace ZenvaZo
                 // In name order, as Windows lists them; other file systems list them in any order.
                 Array.Sort(files, (a, b) => string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase));
 
-                string phoneNoR = "<div id=\"features\"></div>";
-                string phoneNo = "<div id=\"features\"><div id='cover'><img src='file:///" + imgPath + "\\FrontCover.jpg' width='100%' height='100%' /></div>";
+                string findText = "<div id=\"features\"></div>";
+                string replaceText = "<div id=\"features\"><div id='cover'><img src='file:///" + imgPath + "\\FrontCover.jpg' width='100%' height='100%' /></div>";
                 if (!String.IsNullOrEmpty(firstWPVideoPath))
                 {
-                    phoneNo = phoneNo + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='../../Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + firstWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                    replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='../../Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + firstWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                 }
                 else
-                    phoneNo += "<div id='div1'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div1'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
 
                 // This expects at least one .jpg in the folder, because an empty folder throws
                 // here and Load rethrows it. The pages rely on the name order above.
                 if (files[files.Length - 1].Name == "FrontImage.jpg")
-                    phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\FrontImage.jpg' width='100%' height='100%'></div>";
+                    replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\FrontImage.jpg' width='100%' height='100%'></div>";
                 else
                 {
-                    phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[0].Name + "' width='100%' height='100%'></div>";
+                    replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[0].Name + "' width='100%' height='100%'></div>";
                     i = 1;
                 }
                 if (i == 0)
@@ -138,10 +137,10 @@ namespace ZenvaZo
                     // pages. With 10 files and i starting at 1, this emits files 1 to 6.
                     while (i < files.Length - 4)
                     {
-                        phoneNo = phoneNo + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
+                        replaceText = replaceText + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
                         if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImage.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
                         {
-                            phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
+                            replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
                         }
                         
                         i++;
@@ -151,11 +150,11 @@ namespace ZenvaZo
                 {
                     while (i < files.Length - 4)
                     {
-                        phoneNo = phoneNo + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
+                        replaceText = replaceText + "<div id='div1'><img src='file:///" + imgPath + "\\" + files[i++].Name + "' width='100%' height='100%'></div>";
 
                         if (!files[i].Name.Equals("FrontCover.jpg") && !files[i].Name.Equals("FrontImage.jpg") && !files[i].Name.Equals("BackImage.jpg") && !files[i].Name.Equals("BackCover.jpg"))
                         {
-                            phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
+                            replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[i].Name + "' width='100%' height='100%'></div>";
                         }
                         i++;
                     }
@@ -163,12 +162,12 @@ namespace ZenvaZo
                 // The third file from the end is taken as the last right-hand page, so fewer than
                 // three files throws here.
                 if (files[files.Length - 3].Name == "BackImage.jpg")
-                    phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\BackImage.jpg' width='100%' height='100%'></div>";
+                    replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\BackImage.jpg' width='100%' height='100%'></div>";
                 else
                 {
                     if (files.Length >= 4)
                     {
-                        phoneNo = phoneNo + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[files.Length - 3].Name + "' width='100%' height='100%'></div>";
+                        replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + files[files.Length - 3].Name + "' width='100%' height='100%'></div>";
                     }
                 }
               
@@ -176,136 +175,136 @@ namespace ZenvaZo
                 // before the closing page below, which holds the last video when there is one.
                 if (files.Length % 2 != 0)
                 {
-                    phoneNo += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 }
                 
                 if (!String.IsNullOrEmpty(lastWPVideoPath))
                 {
-                    phoneNo = phoneNo + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='../../Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                    replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='../../Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                 }
                 else
-                    phoneNo += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
 
-                phoneNo = phoneNo + "<div id='last_cover'><img src='file:///" + imgPath + "\\BackCover.jpg' alt='Image Not Found' width='100%' height='100%' /></div></div>";
+                replaceText = replaceText + "<div id='last_cover'><img src='file:///" + imgPath + "\\BackCover.jpg' alt='Image Not Found' width='100%' height='100%' /></div></div>";
                 // The empty features div in the template is replaced by the whole book: front
                 // cover, pages and back cover. The div opened at the front cover is closed after
                 // BackCover.jpg.
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "var Albm = '12X18';";
-                phoneNo = "var Albm = '" + AlbumSize + "';";
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                findText = "var Albm = '12X18';";
+                replaceText = "var Albm = '" + AlbumSize + "';";
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "var IMG_wXh = '2025X1350';";
-                phoneNo = "var IMG_wXh = '" + ImageWidthHeight + "';";
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                findText = "var IMG_wXh = '2025X1350';";
+                replaceText = "var IMG_wXh = '" + ImageWidthHeight + "';";
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "var height_in01 = screen.height;";
+                findText = "var height_in01 = screen.height;";
                 // The template's screen-size values are replaced with the form's pixel size, so
                 // the book is laid out for this window rather than the whole screen.
-                phoneNo = "var height_in01 =" + this.Height + ";";
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                replaceText = "var height_in01 =" + this.Height + ";";
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "var width_in01 = screen.width;";
-                phoneNo = "var width_in01 =" + (this.Width - 30) + ";";
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                findText = "var width_in01 = screen.width;";
+                replaceText = "var width_in01 =" + (this.Width - 30) + ";";
+                RplaceInFile(fileName, replaceText, findText);
 
                 // The company-name marker is either filled or blanked, so it never shows in the
                 // preview. The city span is handled the same way.
-                phoneNoR = "Example Soft";
+                findText = "Example Soft";
                 if (showCompdet)
                 {
                     if (dt.Rows[0]["ShowCompNameinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        phoneNo = Common.PreviewCompName.ToString();
-                        RplaceInFile(fileName, phoneNo, phoneNoR);
+                        replaceText = Common.PreviewCompName.ToString();
+                        RplaceInFile(fileName, replaceText, findText);
 
-                        phoneNoR = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
-                        phoneNo = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">" + Common.PreviewCompLocation + "</span>";
-                        RplaceInFile(fileName, phoneNo, phoneNoR);
+                        findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
+                        replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">" + Common.PreviewCompLocation + "</span>";
+                        RplaceInFile(fileName, replaceText, findText);
                     }
                     else
                     {
-                        phoneNo = "";
-                        RplaceInFile(fileName, phoneNo, phoneNoR);
+                        replaceText = "";
+                        RplaceInFile(fileName, replaceText, findText);
 
-                        phoneNoR = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
-                        phoneNo = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>";
-                        RplaceInFile(fileName, phoneNo, phoneNoR);
+                        findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
+                        replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>";
+                        RplaceInFile(fileName, replaceText, findText);
                     }
                 }
                 else
                 {
-                    phoneNo = "";
-                    RplaceInFile(fileName, phoneNo, phoneNoR);
+                    replaceText = "";
+                    RplaceInFile(fileName, replaceText, findText);
 
-                    phoneNoR = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
-                    phoneNo = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>";
-                    RplaceInFile(fileName, phoneNo, phoneNoR);
+                    findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>";
+                    replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>";
+                    RplaceInFile(fileName, replaceText, findText);
                 }
 
-                phoneNoR = "Demo Album";
-                phoneNo = AlbumName.ToString();
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                findText = "Demo Album";
+                replaceText = AlbumName.ToString();
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "10 Sheets";
+                findText = "10 Sheets";
                 // The sheet count is the number of .jpg files, covers included. For example, 10
                 // files give "10 Sheets".
-                phoneNo = files.Length + " Sheets";
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                replaceText = files.Length + " Sheets";
+                RplaceInFile(fileName, replaceText, findText);
 
-                phoneNoR = "Sample Photo House, Sampletown";
+                findText = "Sample Photo House, Sampletown";
                 if (showPartyDet)
                 {
                     if (dt.Rows[0]["ShowPartyNameinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        phoneNo = Common.PreviewPartyName.ToString();
+                        replaceText = Common.PreviewPartyName.ToString();
                     }
                     else
                     {
                         // When the party name is hidden, its "Created By -" label is removed
                         // first. The name marker itself is then blanked by the call after this
                         // block.
-                        phoneNoR = "Created By -";
-                        phoneNo = "";
-                        RplaceInFile(fileName, phoneNo, phoneNoR);
-                        phoneNoR = "Sample Photo House, Sampletown";
-                        phoneNo = "";
+                        findText = "Created By -";
+                        replaceText = "";
+                        RplaceInFile(fileName, replaceText, findText);
+                        findText = "Sample Photo House, Sampletown";
+                        replaceText = "";
                     }
                 }
                 else
                 {
-                    phoneNoR = "Created By -";
-                    phoneNo = "";
-                    RplaceInFile(fileName, phoneNo, phoneNoR);
-                    phoneNoR = "Sample Photo House, Sampletown";
-                    phoneNo = "";
+                    findText = "Created By -";
+                    replaceText = "";
+                    RplaceInFile(fileName, replaceText, findText);
+                    findText = "Sample Photo House, Sampletown";
+                    replaceText = "";
                 }
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                RplaceInFile(fileName, replaceText, findText);
 
 
-                phoneNoR = "5550100100";
+                findText = "5550100100";
                 if (showPartyDet)
                 {
                     if (dt.Rows[0]["ShowPartyNoinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        phoneNo = Common.PreviewPartyPhone.ToString();
+                        replaceText = Common.PreviewPartyPhone.ToString();
                     }
                     else
                     {
-                        phoneNo = "";
+                        replaceText = "";
                     }
                 }
                 else
                 {
-                    phoneNo = "";
+                    replaceText = "";
                 }
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                RplaceInFile(fileName, replaceText, findText);
 
                 // An empty value or "0" means no sound: the template's default music URL is then
                 // blanked, so no music plays.
-                phoneNoR = "http://music-host.example/AlbumSoundFile/DefaultSound/1.mp3";
-                phoneNo = "";
+                findText = "http://music-host.example/AlbumSoundFile/DefaultSound/1.mp3";
+                replaceText = "";
                 if (!String.IsNullOrEmpty(AlbumBGSound) && AlbumBGSound != "0")
                 {
                     // "9" selects the file at BGSoundPath. Any other value is an ID in
@@ -313,16 +312,16 @@ namespace ZenvaZo
                     // integer reaches the query.
                     if (AlbumBGSound.Equals("9"))
                     {
-                        phoneNo = "file:///"+BGSoundPath;
+                        replaceText = "file:///"+BGSoundPath;
                     }
                     else
                     {
                         int soundId;
                         int.TryParse(AlbumBGSound, out soundId);
-                        phoneNo = ".." + _cmn.getOneRecordLocal("Select MusicPath from AlbumBGMusic where ID=" + soundId);
+                        replaceText = ".." + _cmn.getOneRecordLocal("Select MusicPath from AlbumBGMusic where ID=" + soundId);
                     }
                 }
-                RplaceInFile(fileName, phoneNo, phoneNoR);
+                RplaceInFile(fileName, replaceText, findText);
 
                 webBrowser1.ScriptErrorsSuppressed = true;
                 webBrowser1.Url = new Uri("file:///" + fileName);
@@ -347,17 +346,17 @@ namespace ZenvaZo
         {
             try
             {
-                StreamReader s1 = new StreamReader(filePath);
-                string replaceShopName = s1.ReadToEnd();
-                s1.Close();
+                StreamReader reader = new StreamReader(filePath);
+                string fileText = reader.ReadToEnd();
+                reader.Close();
                 // findText is used as a regular expression and replaceText as its substitution,
                 // and every match in the file is replaced, so a marker whose text also appears
                 // elsewhere in the template changes there too. Any read or write error is
                 // swallowed and the file is left as it was.
-                replaceShopName = System.Text.RegularExpressions.Regex.Replace(replaceShopName, @findText, replaceText);
+                fileText = System.Text.RegularExpressions.Regex.Replace(fileText, @findText, replaceText);
 
                 StreamWriter writer = new StreamWriter(filePath);
-                writer.Write(replaceShopName);
+                writer.Write(fileText);
                 writer.Close();
             }
             catch

@@ -338,17 +338,16 @@ namespace ZenvaZo
                 catch { throw; }
 
                 int i = 0;
-                 string[] sample = (imgPath.ToString()).Split(new char[] {'\\'});
-                 string directoryName = sample[sample.Length- 1];
+                 string[] pathParts = imgPath.Split(new char[] {'\\'});
+                 string directoryName = pathParts[pathParts.Length- 1];
                  if (directoryName.Contains("_"))
                  {
-                     string aregamingupdatename = directoryName.Substring(directoryName.IndexOf('_') + 1);
-                     string aregamingaddednames = "";
-                     if (aregamingupdatename.Contains("'") || !Directory.Exists(imgPath))
+                     string nameAfterUnderscore = directoryName.Substring(directoryName.IndexOf('_') + 1);
+                     string cleanedName = "";
+                     if (nameAfterUnderscore.Contains("'") || !Directory.Exists(imgPath))
                      {
-                         aregamingaddednames = _cmn.RemoveSpecialCharacters(aregamingupdatename);
-                         string aregamingupdated = imgPath.Replace(aregamingupdatename, aregamingaddednames);
-                         imgPath = aregamingupdated;
+                         cleanedName = _cmn.RemoveSpecialCharacters(nameAfterUnderscore);
+                         imgPath = imgPath.Replace(nameAfterUnderscore, cleanedName);
                      }
                  }
 
@@ -359,21 +358,21 @@ namespace ZenvaZo
                 FileInfo[] ColFiles = di.GetFiles().Where(s => s.Name.EndsWith(".mp4") || s.Name.EndsWith(".jpg") || s.Name.EndsWith(".png")).ToArray();
 
 
-                string comp2 = "<div id=\"features\"></div>";
-                string comp1 = "<div id=\"features\"><div id='cover'><img src='file:///" + imgPath + "\\FrontCover.jpg' width='100%' height='100%' /></div>";
+                string findText = "<div id=\"features\"></div>";
+                string replaceText = "<div id=\"features\"><div id='cover'><img src='file:///" + imgPath + "\\FrontCover.jpg' width='100%' height='100%' /></div>";
 
                 if (!string.IsNullOrEmpty(firstWPVideoPath))
                 {
-                    comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + firstWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                    replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + firstWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                 }
                 else
-                    comp1 += "<div id='div1'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div1'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 
                 if(ColFiles[ColFiles.Length-1].Name == "FrontImage.jpg")
-                comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\FrontImage.jpg' width='100%' height='100%'></div>";
+                replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\FrontImage.jpg' width='100%' height='100%'></div>";
                 else
                 {
-                    comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[0].Name + "' width='100%' height='100%'></div>";
+                    replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[0].Name + "' width='100%' height='100%'></div>";
                     i = 1;
                 }
 
@@ -383,21 +382,21 @@ namespace ZenvaZo
                     {
                         if (ColFiles[i].Extension == ".mp4")
                         {
-                            comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                            replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                         }
                         else
                         {
-                            comp1 = comp1 + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
+                            replaceText = replaceText + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
                         }
                         if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImage.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
                         {
                             if (ColFiles[i].Extension == ".mp4")
                             {
-                                comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                                replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                             }
                             else
                             {
-                                comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' width='100%' height='100%'></div>";
+                                replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' width='100%' height='100%'></div>";
                             }
                         }
                         i++;
@@ -410,21 +409,21 @@ namespace ZenvaZo
                     {
                         if (ColFiles[i].Extension == ".mp4")
                         {
-                            comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                            replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                         }
                         else
                         {
-                            comp1 = comp1 + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
+                            replaceText = replaceText + "<div id='div1'><img src='file:///" + imgPath + "\\" + ColFiles[i++].Name + "' width='100%' height='100%'></div>";
                         }
                         if (!ColFiles[i].Name.Equals("FrontCover.jpg") && !ColFiles[i].Name.Equals("FrontImage.jpg") && !ColFiles[i].Name.Equals("BackImage.jpg") && !ColFiles[i].Name.Equals("BackCover.jpg"))
                         {
                             if (ColFiles[i].Extension == ".mp4")
                             {
-                                comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                                replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                             }
                             else
                             {
-                                comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' width='100%' height='100%'></div>";
+                                replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[i].Name + "' width='100%' height='100%'></div>";
                             }
                         }
                         i++;
@@ -432,104 +431,104 @@ namespace ZenvaZo
                 }
 
                 if (ColFiles[ColFiles.Length - 3].Name == "BackImage.jpg")
-                    comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\BackImage.jpg' width='100%' height='100%'></div>";
+                    replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\BackImage.jpg' width='100%' height='100%'></div>";
                 else
                 {
                     if (ColFiles.Length >= 4)
-                        comp1 = comp1 + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[ColFiles.Length - 3].Name + "' width='100%' height='100%'></div>";
+                        replaceText = replaceText + "<div id='div2'><img src='file:///" + imgPath + "\\" + ColFiles[ColFiles.Length - 3].Name + "' width='100%' height='100%'></div>";
                 }
 
                 // An odd count gets a blank page; the last video, if any, follows once below.
                 if (ColFiles.Length % 2 != 0)
                 {
-                    comp1 += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 }
 
                 // for last part of like last video file
                 if (!string.IsNullOrEmpty(lastWPVideoPath))
                 {
-                    comp1 = comp1 + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
+                    replaceText = replaceText + " <video   autostart='0' title='Click to Play or Pause' onclick='playPause(this)' controls poster='Images/videoThumb.png' width='640' height='360' controls  style='cursor:pointer;'> <source src='file:///" + lastWPVideoPath + "' type='video/mp4' /><object type='application/x-shockwave-flash'   data='swf/flowplayer-3.2.18.swf' width='640' height='360' >  <param name='movie' value='swf/flowplayer-3.2.18.swf' /><param name='allowFullScreen' value='true' /> <param name='wmode' value='transparent' /></object> </video>";
                 }
                 else
-                    comp1 += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
+                    replaceText += "<div id='div2'><img src='../AlbumPreview/images/blanckImage.JPG' width='100%' height='100%'></div>";
                 
-                comp1 = comp1 + "<div id='last_cover'><img src='file:///" + imgPath + "\\BackCover.jpg' alt='Image Not Found' width='100%' height='100%' /></div></div>";
+                replaceText = replaceText + "<div id='last_cover'><img src='file:///" + imgPath + "\\BackCover.jpg' alt='Image Not Found' width='100%' height='100%' /></div></div>";
 
-                RplaceInFile(indexHtmlPath, comp1, comp2);
+                RplaceInFile(indexHtmlPath, replaceText, findText);
                 // album size replace
-                comp2 = "var Albm = '12X18';"; comp1 = "var Albm = '" + AlbumSize + "';"; RplaceInFile(indexHtmlPath, comp1, comp2);
-                comp2 = "var IMG_wXh = '2025X1350';"; comp1 = "var IMG_wXh = '" + ImageWidthHeight + "';"; RplaceInFile(indexHtmlPath, comp1, comp2);
-                comp2 = "Galnetor Systems"; 
+                findText = "var Albm = '12X18';"; replaceText = "var Albm = '" + AlbumSize + "';"; RplaceInFile(indexHtmlPath, replaceText, findText);
+                findText = "var IMG_wXh = '2025X1350';"; replaceText = "var IMG_wXh = '" + ImageWidthHeight + "';"; RplaceInFile(indexHtmlPath, replaceText, findText);
+                findText = "Galnetor Systems"; 
                 if (showCompdet)
                 {
                     if (dtConfig.Rows[0]["ShowCompNameinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        comp1 = Common.PreviewCompName.ToString(); RplaceInFile(indexHtmlPath, comp1, comp2);
-                        comp2 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; comp1 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">" + Common.PreviewCompLocation + "</span>"; RplaceInFile(indexHtmlPath, comp1, comp2);
+                        replaceText = Common.PreviewCompName.ToString(); RplaceInFile(indexHtmlPath, replaceText, findText);
+                        findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">" + Common.PreviewCompLocation + "</span>"; RplaceInFile(indexHtmlPath, replaceText, findText);
                     }
                     else
                     {
-                        comp1 = ""; RplaceInFile(indexHtmlPath, comp1, comp2);
-                        comp2 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; comp1 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>"; RplaceInFile(indexHtmlPath, comp1, comp2);
+                        replaceText = ""; RplaceInFile(indexHtmlPath, replaceText, findText);
+                        findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>"; RplaceInFile(indexHtmlPath, replaceText, findText);
                     }
                 }
                 else
                 {
-                    comp1 = ""; RplaceInFile(indexHtmlPath, comp1, comp2);
-                    comp2 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; comp1 = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>"; RplaceInFile(indexHtmlPath, comp1, comp2);
+                    replaceText = ""; RplaceInFile(indexHtmlPath, replaceText, findText);
+                    findText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\">Kanpur</span>"; replaceText = "<span id=\"LabCity\" style=\"font-size:130%;font-weight:bold;\"></span>"; RplaceInFile(indexHtmlPath, replaceText, findText);
                 }
                 
-                comp2 = "Demo Album"; comp1 = AlbumName.ToString(); RplaceInFile(indexHtmlPath, comp1, comp2);
-                comp2 = "10 Sheets"; comp1 = ColFiles.Length + " Sheets"; RplaceInFile(indexHtmlPath, comp1, comp2);
-                comp2 = "Cyvetor Studio, Kanpur";
+                findText = "Demo Album"; replaceText = AlbumName.ToString(); RplaceInFile(indexHtmlPath, replaceText, findText);
+                findText = "10 Sheets"; replaceText = ColFiles.Length + " Sheets"; RplaceInFile(indexHtmlPath, replaceText, findText);
+                findText = "Cyvetor Studio, Kanpur";
                 if (showPartyDet)
                 {
                     if (dtConfig.Rows[0]["ShowPartyNameinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        comp1 = Common.PreviewPartyName.ToString();
+                        replaceText = Common.PreviewPartyName.ToString();
                     }
                     else
                     {
-                        comp2 = "Created By -"; comp1 = ""; RplaceInFile(indexHtmlPath, comp1, comp2);
-                        comp2 = "Cyvetor Studio, Kanpur"; comp1 = ""; 
+                        findText = "Created By -"; replaceText = ""; RplaceInFile(indexHtmlPath, replaceText, findText);
+                        findText = "Cyvetor Studio, Kanpur"; replaceText = ""; 
                     }
                 }
                 else
                 {
-                    comp2 = "Created By -"; comp1 = ""; RplaceInFile(indexHtmlPath, comp1, comp2);
-                    comp2 = "Cyvetor Studio, Kanpur"; comp1 = "";
+                    findText = "Created By -"; replaceText = ""; RplaceInFile(indexHtmlPath, replaceText, findText);
+                    findText = "Cyvetor Studio, Kanpur"; replaceText = "";
                 }
-                RplaceInFile(indexHtmlPath, comp1, comp2);
-                comp2 = "5550100255";
+                RplaceInFile(indexHtmlPath, replaceText, findText);
+                findText = "5550100255";
                 if (showPartyDet)
                 {
                     if (dtConfig.Rows[0]["ShowPartyNoinPreview"].ToString().Trim().Equals("Y"))
                     {
-                        comp1 = Common.PreviewPartyPhone.ToString();
+                        replaceText = Common.PreviewPartyPhone.ToString();
                     }
                     else
                     {
-                        comp1 = "";
+                        replaceText = "";
                     }
                 }
                 else
                 {
-                    comp1 = "";
+                    replaceText = "";
                 }
-                RplaceInFile(indexHtmlPath, comp1, comp2);
+                RplaceInFile(indexHtmlPath, replaceText, findText);
 
                 // No sound blanks the default music URL, so no music plays.
-                comp2 = "http://zenvazo.example/AlbumSoundFile/DefaultSound/1.mp3";
-                comp1 = "";
+                findText = "http://zenvazo.example/AlbumSoundFile/DefaultSound/1.mp3";
+                replaceText = "";
                 if (!string.IsNullOrEmpty(AlbumBGSound) && AlbumBGSound!="0")
                 {
                     if (AlbumBGSound.Equals("9"))
                     {
-                        comp1 = "file:///"+BGSoundPath;
+                        replaceText = "file:///"+BGSoundPath;
                     }else
-                    comp1 = ".." + _cmn.getOneRecordLocal("Select MusicPath from AlbumBGMusic where ID=" + AlbumBGSound);
+                    replaceText = ".." + _cmn.getOneRecordLocal("Select MusicPath from AlbumBGMusic where ID=" + AlbumBGSound);
                 }
-                RplaceInFile(indexHtmlPath, comp1, comp2);
+                RplaceInFile(indexHtmlPath, replaceText, findText);
 
                 _cmn.albumPreview();
                 Application.DoEvents();
