@@ -84,8 +84,8 @@ namespace ZenvaZo
                             }
                             else
                             {
-                                System.IO.FileInfo fla = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
-                                b = new Bitmap(Convert.ToString(fla.FullName));
+                                System.IO.FileInfo imageFile = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
+                                b = new Bitmap(imageFile.FullName);
                             }
 
                             if (b != null)
@@ -155,8 +155,7 @@ namespace ZenvaZo
                         // the current cover and stops.
                         if (System.Windows.Forms.MessageBox.Show(Resources.FrontCoverAlreadySelected, Resources.MsgBoxConfirm, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
-                            EventArgs e1 = new EventArgs();
-                            pictFCDel_Click(sender, e1);
+                            pictFCDel_Click(sender, new EventArgs());
                         }
                         else
                         {
@@ -256,8 +255,8 @@ namespace ZenvaZo
                             }
                             else
                             {
-                                System.IO.FileInfo fla = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
-                                b = new Bitmap(Convert.ToString(fla.FullName));
+                                System.IO.FileInfo imageFile = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
+                                b = new Bitmap(imageFile.FullName);
                             }
 
                             if (b != null)
@@ -319,8 +318,7 @@ namespace ZenvaZo
                         // image and stops.
                         if (System.Windows.Forms.MessageBox.Show(Resources.FrontImageAlreadySelected, Resources.MsgBoxConfirm, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
-                            EventArgs e1 = new EventArgs();
-                            pictFIDel_Click(sender, e1);
+                            pictFIDel_Click(sender, new EventArgs());
                         }
                         else
                         {
@@ -412,8 +410,8 @@ namespace ZenvaZo
                             }
                             else
                             {
-                                System.IO.FileInfo fla = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
-                                b = new Bitmap(Convert.ToString(fla.FullName));
+                                System.IO.FileInfo imageFile = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
+                                b = new Bitmap(imageFile.FullName);
                             }
                             if (b != null)
                             {
@@ -472,8 +470,7 @@ namespace ZenvaZo
                         // and stops.
                         if (System.Windows.Forms.MessageBox.Show(Resources.BackImageAlreadySelected, Resources.MsgBoxConfirm, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
-                            EventArgs e1 = new EventArgs();
-                            pictBIDel_Click(sender, e1);
+                            pictBIDel_Click(sender, new EventArgs());
                         }
                         else
                         {
@@ -586,8 +583,8 @@ namespace ZenvaZo
                             }
                             else
                             {
-                                System.IO.FileInfo fla = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
-                                b = new Bitmap(Convert.ToString(fla.FullName));
+                                System.IO.FileInfo imageFile = new System.IO.FileInfo(Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellFolder].Value) + "\\" + Convert.ToString(dgv_ImagesUpload.Rows[selectedrow].Cells[dgv_ImagesUpload_CellImageName].Value));
+                                b = new Bitmap(imageFile.FullName);
                             }
 
                             if (b != null)
@@ -647,8 +644,7 @@ namespace ZenvaZo
                         // and stops.
                         if (System.Windows.Forms.MessageBox.Show(Resources.BackCoverAlreadySelected, Resources.MsgBoxConfirm, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                         {
-                            EventArgs e1 = new EventArgs();
-                            pictBCDel_Click(sender, e1);
+                            pictBCDel_Click(sender, new EventArgs());
                         }
                         else
                         {
@@ -693,8 +689,7 @@ namespace ZenvaZo
             {
                 // The click handler runs first, for every button and click count, before the drag
                 // test.
-                DataGridViewCellEventArgs ea = new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex);
-                dgv_ImagesUpload_CellClick(sender, ea);
+                dgv_ImagesUpload_CellClick(sender, new DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
                 // Only a single left click starts a drag, so double clicks and other buttons do
                 // not.
                 if (e.Button == MouseButtons.Left && e.Clicks == 1)
