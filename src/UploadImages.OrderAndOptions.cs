@@ -424,7 +424,7 @@ namespace ZenvaZo
         /// <summary>
         /// The placeholder at index 0 clears both covers, their shared bitmaps and the video
         /// checkboxes. A real template loads FC.jpg and BC.jpg from its folder under AppDir. The
-        /// grid is refilled from fn before the covers load.
+        /// grid is refilled from selectedFolder before the covers load.
         /// </summary>
         private void ddltemplate_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -461,9 +461,9 @@ namespace ZenvaZo
                     chkFWPVideo.Visible = false;
                     chkLWPVideo.Visible = false;
                 }
-                if (!string.IsNullOrEmpty(fn))
+                if (!string.IsNullOrEmpty(selectedFolder))
                 {
-                    fillfilegrid(fn);
+                    fillfilegrid(selectedFolder);
                 }
                 // A SelectedValue of "0" is the placeholder, so no template folder is read.
                 if (ddltemplate.SelectedValue.ToString() != "0")
@@ -551,7 +551,7 @@ namespace ZenvaZo
             {
                 if (!string.IsNullOrEmpty(txtJobNo.Text))
                 {
-                    bool j = true;
+                    bool isNewJobNo = true;
                     DataTable dtjob = _cmn.getDataTableLocal("Select Distinct Job_No from Uploads");
                     if (dtjob.Rows.Count > 0)
                     {
@@ -559,14 +559,14 @@ namespace ZenvaZo
                         {
                             if (txtJobNo.Text == dr[0].ToString())
                             {
-                                j = false;
+                                isNewJobNo = false;
                                 break;
                             }
                             Application.DoEvents();
                         }
                     }
 
-                    if (!j)
+                    if (!isNewJobNo)
                     {
                         MessageBox.Show(global::ZenvaZo.Properties.Resources.JobNoAlreadyExist, global::ZenvaZo.Properties.Resources.MsgBoxInformation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
@@ -596,7 +596,7 @@ namespace ZenvaZo
                     {
                         if (Directory.Exists(txtfullpath.Text))
                         {
-                            browse(fn = txtfullpath.Text);
+                            browse(selectedFolder = txtfullpath.Text);
                         }
                     }
                 }
@@ -1009,7 +1009,7 @@ namespace ZenvaZo
 
         /// <summary>
         /// When opened for a ripper job, loads the folder of its first completed, colour-corrected
-        /// album. fn is kept so a later template change refills the same folder.
+        /// album. selectedFolder is kept so a later template change refills the same folder.
         /// </summary>
         private void UploadImages_Shown(object sender, EventArgs e)
         {
@@ -1020,7 +1020,7 @@ namespace ZenvaZo
                                                                "CreateOnDt,FrontCoverImage,FrontPageImage,BackCoverImage,BackPageImage from AlbumDetails where ColorCorreCompleteYN='Y' and status='1' and jobno='" + ripperJobNo.Replace("'", "''") + "' order by id");
                 if (dtc != null && dtc.Rows.Count > 0)
                 {
-                    fn = Convert.ToString(dtc.Rows[0]["FolderName"]);
+                    selectedFolder = Convert.ToString(dtc.Rows[0]["FolderName"]);
                     fillfilegrid(Convert.ToString(dtc.Rows[0]["FolderName"]));
                 }
             }

@@ -43,9 +43,9 @@ namespace ZenvaZo
                     // throws.
                     long zipfileSize = Convert.ToInt64(_cmn.getOneRecordLocal("Select CompressionValue from config"));
                     string zipFolder = Common.AppDir.FullName + @"\Uploads";
-                    string imgFullPath = fn;
+                    string imgFullPath = selectedFolder;
                     if (backgroundWorker1.CancellationPending) return;
-                    DirectoryInfo d = new DirectoryInfo(fn);
+                    DirectoryInfo d = new DirectoryInfo(selectedFolder);
 
                     #region Insert serialized JSON objects from AlbumImages
                     {
@@ -265,7 +265,7 @@ namespace ZenvaZo
                     // fixed suffix after the user's text.
                     _cmn.UpdateDBLocal("delete from ImageUploaded where TempAlbumID ='" + (AlbumId ?? "").Replace("'", "''") + "'");
                     _cmn.UpdateDBLocal("Update Uploads set Remarks = '" + _cmn.replaceSingalQoute(txtRemarks.Text) + "_Order canceled by user while processing!'  Where TempAlbumID ='" + (AlbumId ?? "").Replace("'", "''") + "' ");
-                    fn = "";
+                    selectedFolder = "";
                     TxtPartyName.Text = "Enter Party Name";
                     ddltemplate.SelectedIndex = 0;
                     ddlAlbumSize.SelectedIndex = 0;
@@ -368,19 +368,19 @@ namespace ZenvaZo
 
             try
             {
-                fn = OpenFolderSelectionDialog();
-                browse(fn);
+                selectedFolder = OpenFolderSelectionDialog();
+                browse(selectedFolder);
             }
             catch
             {
 
             }
         }
-        private void browse(string fn)
+        private void browse(string folderPath)
         {
             try
             {
-                if (UserHasAccess(fn) == false)
+                if (UserHasAccess(folderPath) == false)
                 {
                     MessageBox.Show(Properties.Resources.AccessDeniedToSelectedFolder);
                     return;
@@ -388,7 +388,7 @@ namespace ZenvaZo
 
                 // A non-empty result names a file that is too large, and the folder is refused.
                 // The limit shown is 60 on "Windows 7" and 30 on every other system name.
-                string filePath = MyPlugin.getFileSize(fn);
+                string filePath = MyPlugin.getFileSize(folderPath);
                 if (!string.IsNullOrEmpty(filePath))
                 {
                     var size = "30";
@@ -400,7 +400,7 @@ namespace ZenvaZo
                     return;
                 }
 
-                if (fn != null)
+                if (folderPath != null)
                 {
                     pathflag = true;
 
@@ -413,7 +413,7 @@ namespace ZenvaZo
                             {
                                 // This is an exact string match, so the same folder written with
                                 // different case or a trailing separator is not seen as a repeat.
-                                if (fn == dr[0].ToString())
+                                if (folderPath == dr[0].ToString())
                                 {
                                     pathflag = false;
                                     break;
@@ -434,8 +434,8 @@ namespace ZenvaZo
 
                     if (pathflag == true)
                     {
-                        fillfilegrid(fn);
-                        fn = null;
+                        fillfilegrid(folderPath);
+                        folderPath = null;
                     }
 
                 }
@@ -447,15 +447,15 @@ namespace ZenvaZo
             }
         }
 
-        private void fillfilegrid(string fn)
+        private void fillfilegrid(string folderPath)
         {
             try
             {
-                if (!string.IsNullOrEmpty(fn))
+                if (!string.IsNullOrEmpty(folderPath))
                 {
                     // The folder is saved as the last choice before it is scanned, even if it
                     // holds no usable files.
-                    ZenvaZo.Properties.Settings.Default.LastSelectedFolder = fn.ToString();
+                    ZenvaZo.Properties.Settings.Default.LastSelectedFolder = folderPath;
                     ZenvaZo.Properties.Settings.Default.Save();
                     List<string> extensions;
 
@@ -464,9 +464,9 @@ namespace ZenvaZo
                     else
                         extensions = new List<string>() { ".jpg", ".jpeg", ".png" };
 
-                    DirectoryInfo d = new DirectoryInfo(fn);
+                    DirectoryInfo d = new DirectoryInfo(folderPath);
 
-                    _localImagePath = fn;
+                    _localImagePath = folderPath;
 
                     var di = new DirectoryInfo(_localImagePath);
                     List<FileInfo> resultList = new List<FileInfo>();
@@ -593,13 +593,13 @@ namespace ZenvaZo
 
                                 // The stored TemplateFilePath is appended directly to the app
                                 // folder, so it must start with its own path separator.
-                                DirectoryInfo _g = new DirectoryInfo(Common.AppDir + _cmn.getOneRecordLocal("Select TemplateFilePath from AlbumTemplates where Id=" + ddltemplate.SelectedValue));
+                                DirectoryInfo templateFolder = new DirectoryInfo(Common.AppDir + _cmn.getOneRecordLocal("Select TemplateFilePath from AlbumTemplates where Id=" + ddltemplate.SelectedValue));
 
                                 // Cover rows carry only 10 values, so FileType stays empty for
                                 // them. Inner rows set it to "V" or "I".
                                 object[] drrow = new object[] { true, 
                                     folder++, 
-                                    _g.FullName,
+                                    templateFolder.FullName,
                                     ddlAlbumSize.Text,
                                     "FC.jpg",
                                     "Front Cover", 
@@ -619,20 +619,20 @@ namespace ZenvaZo
                             bool splitImage = false;
                             for (int fileNo = 0; fileNo < fileList.Count; fileNo++)
                             {
-                                FileInfo fff = new FileInfo(fileList[fileNo].Value.ToString());
+                                FileInfo fileInfo = new FileInfo(fileList[fileNo].Value.ToString());
                                 #region time consumed in image loading (when very large number of images).
                                 lblshowimagecount.Text = Properties.Resources.LoadingFiles + folder.ToString() + " of " + totalFiles.ToString();
                                 lblshowimagecount.Refresh();
                                 #endregion
 
                                 int sno = folder;
-                                if (fff.Extension.ToLower().Equals(".mp4"))
+                                if (fileInfo.Extension.ToLower().Equals(".mp4"))
                                 {
                                     // Folder is the file's own folder, a subfolder of the selected
                                     // one when a job scan found it there, beside the bare file name.
-                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
+                                    imagesInfo.Rows.Add(true, folder++, fileInfo.DirectoryName,
                                                         ddlAlbumSize.Text,
-                                                        fff.Name,
+                                                        fileInfo.Name,
                                                         "Inner Images", 
                                                         d.Name,
                                                         splitImage,
@@ -641,9 +641,9 @@ namespace ZenvaZo
                                 }
                                 else
                                 {
-                                    imagesInfo.Rows.Add(true, folder++, fff.DirectoryName,
+                                    imagesInfo.Rows.Add(true, folder++, fileInfo.DirectoryName,
                                                         ddlAlbumSize.Text,
-                                                        fff.Name,
+                                                        fileInfo.Name,
                                                         "Inner Images", 
                                                         d.Name,
                                                         splitImage,
@@ -658,11 +658,11 @@ namespace ZenvaZo
                                 lblshowimagecount.Text = Properties.Resources.LoadingFiles + folder.ToString() + " of " + totalFiles.ToString();
                                 lblshowimagecount.Refresh();
 
-                                DirectoryInfo _g = new DirectoryInfo(Common.AppDir + _cmn.getOneRecordLocal("Select TemplateFilePath from AlbumTemplates where Id=" + ddltemplate.SelectedValue));
+                                DirectoryInfo templateFolder = new DirectoryInfo(Common.AppDir + _cmn.getOneRecordLocal("Select TemplateFilePath from AlbumTemplates where Id=" + ddltemplate.SelectedValue));
 
                                 object[] drrow = new object[] { true, 
                                     folder++, 
-                                    _g.FullName,
+                                    templateFolder.FullName,
                                     ddlAlbumSize.Text,
                                     "BC.jpg",
                                     "Back Cover", 
@@ -716,7 +716,7 @@ namespace ZenvaZo
                             dgv_ImagesUpload.DataSource = null;
                         }
 
-                        txtfullpath.Text = fn;
+                        txtfullpath.Text = folderPath;
                         btnCancel.Enabled = true;
 
 

@@ -30,7 +30,7 @@ namespace ZenvaZo
         private string _folderName = "";
         private string _localImagePath = "";
         private string _compressedImagePath = "";
-        string fn = "";
+        string selectedFolder = "";
         WMPLib.WindowsMediaPlayer wplayer = new WMPLib.WindowsMediaPlayerClass();
         private ZenvaZoWebService aws = new ZenvaZoWebService();
         string CurreOrder = "";
@@ -1002,7 +1002,7 @@ namespace ZenvaZo
                 FirstWhiteVideoPath = "";
                 LastWhiteVideoPath = "";
                 AlbumHasVideo = "N";
-                fn = "";
+                selectedFolder = "";
                 // A cancelled upload returns here, so no new album id is fetched and the video
                 // checkboxes keep their state.
                 if (backgroundWorker1.CancellationPending)
