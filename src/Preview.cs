@@ -87,8 +87,8 @@ namespace ZenvaZo
                 catch { }
 
                 int i = 0;
-                string[] Imgsplt = imgPath.ToString().Split('\\');
-                string directoryName = Imgsplt[Imgsplt.Length - 1];
+                string[] pathParts = imgPath.Split('\\');
+                string directoryName = pathParts[pathParts.Length - 1];
 
                 if (directoryName.Contains("_"))
                 {

@@ -183,7 +183,7 @@ namespace ZenvaZo
                         if(!String.IsNullOrEmpty(f.BGSoundPath))
                         {
                             AlbumHasVideo = "Y";
-                            FirstWhiteVideoPath = f.BGSoundPath.ToString();
+                            FirstWhiteVideoPath = f.BGSoundPath;
                         }
                         else
                         {
@@ -220,7 +220,7 @@ namespace ZenvaZo
                         if (!String.IsNullOrEmpty(f.BGSoundPath))
                         {
                             AlbumHasVideo = "Y";
-                            LastWhiteVideoPath = f.BGSoundPath.ToString();
+                            LastWhiteVideoPath = f.BGSoundPath;
                         }
                         else
                         {

@@ -143,7 +143,7 @@ namespace ZenvaZo
                 // Upper-casing makes the server type match regardless of case. BOTH shows the
                 // cloud checkbox. WEB hides it. Any other value falls to the default branch, which
                 // is the only one that passes true to UpdateServerType.
-                switch (Common.SERVERTYPE.ToString().ToUpper())
+                switch (Common.SERVERTYPE.ToUpper())
                 {
                     case "BOTH":
                         chkCloudYN.Visible = true;
@@ -384,8 +384,8 @@ namespace ZenvaZo
         /// <summary>
         /// Shows or hides the processing message to users.
         /// </summary>
-        /// <param name="flag">True: Display message to users; False: Hide message</param>
-        private void RefreshMsg(bool flag)
+        /// <param name="show">True: Display message to users; False: Hide message</param>
+        private void RefreshMsg(bool show)
         {
             try
             {
@@ -395,10 +395,10 @@ namespace ZenvaZo
                 {
                     if (this.InvokeRequired)
                     {
-                        this.Invoke((MethodInvoker)delegate { lblMsg.Visible = flag; });
+                        this.Invoke((MethodInvoker)delegate { lblMsg.Visible = show; });
                     }
                     else
-                        lblMsg.Visible = flag;
+                        lblMsg.Visible = show;
                 }
             }
             catch (Exception)
@@ -453,7 +453,7 @@ namespace ZenvaZo
                         {
                             if (UserHasAccess(folderBrowser.SelectedPath))
                             {
-                                ZenvaZo.Properties.Settings.Default.LastSelectedFolder = folderBrowser.SelectedPath.ToString();
+                                ZenvaZo.Properties.Settings.Default.LastSelectedFolder = folderBrowser.SelectedPath;
                                 ZenvaZo.Properties.Settings.Default.Save();
                                 return folderBrowser.SelectedPath;
                             }
@@ -534,9 +534,9 @@ namespace ZenvaZo
                                 selectedOptions = new string[6] { txtRemarks.Text, dgv_ImagesUpload.RowCount.ToString(), AlbumId, txtAlbumName.Text, "", Convert.ToString(ddltemplate.SelectedValue) };
 
                                 EnableDisable(false);
-                                // A header click would re-sort the grid, so sorting on column 1 is
-                                // turned off before the upload reads the rows.
-                                dgv_ImagesUpload.Columns[1].SortMode = DataGridViewColumnSortMode.NotSortable;
+                                // A header click would re-sort the grid, so sorting on the serial
+                                // number column is turned off before the upload reads the rows.
+                                dgv_ImagesUpload.Columns[dgv_ImagesUpload_CellsrlNo].SortMode = DataGridViewColumnSortMode.NotSortable;
 
                                 if (!backgroundWorker1.IsBusy)
                                 {
