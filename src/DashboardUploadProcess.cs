@@ -27,7 +27,7 @@ namespace ZenvaZo
         private static BackgroundWorker _bgWorker0 = new BackgroundWorker();
         private static BackgroundWorker _bgWorker1 = new BackgroundWorker();
         private static BackgroundWorker _bgWorker2 = new BackgroundWorker();
-        private Dashbord _UploadImages;
+        private Dashbord _dashboard;
         public static bool IsBusy
         {
             get 
@@ -67,15 +67,15 @@ namespace ZenvaZo
         /// <summary>
         /// This contructor
         /// </summary>
-        /// <param name="frmUpload">Form Upload</param>
-        public DashboardUploadProcess(Dashbord frmUpload, NotifyIcon _notify)
+        /// <param name="dashboard">The dashboard that shows the upload</param>
+        public DashboardUploadProcess(Dashbord dashboard, NotifyIcon _notify)
         {
             DashboardUploadProcess.IsBusy = true;
             // Workers of its own: the handlers an earlier process added would run first, on its closed dashboard.
             _bgWorker0 = new BackgroundWorker();
             _bgWorker1 = new BackgroundWorker();
             CommonThread.SetThreadName("UploaderThread", true);
-            _UploadImages = frmUpload;
+            _dashboard = dashboard;
             notify = _notify;
             isInitialize = true;
         }
@@ -164,27 +164,27 @@ namespace ZenvaZo
                 if (_ftp2 == null)
                 {
                     _ftp2 = new Ftp();
-                    if (_UploadImages.ConnectFtp(ref _ftp2, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp2, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
                             if (!bgmusic)
                             {
-                                if (_UploadImages.lblUpStatus.InvokeRequired)
+                                if (_dashboard.lblUpStatus.InvokeRequired)
                                 {
-                                    Label lbl = _UploadImages.lblUpStatus;
+                                    Label lbl = _dashboard.lblUpStatus;
                                     MethodInvoker act = () =>
                                     {
-                                        _UploadImages.lblUpStatus.Text = "Uploading Custom Background Music....";
-                                        _UploadImages.lblUpStatus.Refresh();
+                                        _dashboard.lblUpStatus.Text = "Uploading Custom Background Music....";
+                                        _dashboard.lblUpStatus.Refresh();
                                         Application.DoEvents();
                                     };
                                     lbl.BeginInvoke(act);
                                 }
                                 else
                                 {
-                                    _UploadImages.lblUpStatus.Text = "Uploading Custom Background Music....";
-                                    _UploadImages.lblUpStatus.Refresh();
+                                    _dashboard.lblUpStatus.Text = "Uploading Custom Background Music....";
+                                    _dashboard.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
                                 FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select SoundFilePath from Uploads where TempAlbumID = '" + albumID + "'"));
@@ -268,27 +268,27 @@ namespace ZenvaZo
                 if (_ftp3 == null)
                 {
                     _ftp3 = new Ftp();
-                    if (_UploadImages.ConnectFtp(ref _ftp3, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp3, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
                             if (!fwpUpload)
                             {
-                                if (_UploadImages.lblUpStatus.InvokeRequired)
+                                if (_dashboard.lblUpStatus.InvokeRequired)
                                 {
-                                    Label lbl = _UploadImages.lblUpStatus;
+                                    Label lbl = _dashboard.lblUpStatus;
                                     MethodInvoker act = () =>
                                     {
-                                        _UploadImages.lblUpStatus.Text = "Uploading Front White Page Video....";
-                                        _UploadImages.lblUpStatus.Refresh();
+                                        _dashboard.lblUpStatus.Text = "Uploading Front White Page Video....";
+                                        _dashboard.lblUpStatus.Refresh();
                                         Application.DoEvents();
                                     };
                                     lbl.BeginInvoke(act);
                                 }
                                 else
                                 {
-                                    _UploadImages.lblUpStatus.Text = "Uploading Front White Page Video....";
-                                    _UploadImages.lblUpStatus.Refresh();
+                                    _dashboard.lblUpStatus.Text = "Uploading Front White Page Video....";
+                                    _dashboard.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
                                 FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
@@ -355,27 +355,27 @@ namespace ZenvaZo
                 if (_ftp4 == null)
                 {
                     _ftp4 = new Ftp();
-                    if (_UploadImages.ConnectFtp(ref _ftp4, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp4, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
                             if (!lwUpload)
                             {
-                                if (_UploadImages.lblUpStatus.InvokeRequired)
+                                if (_dashboard.lblUpStatus.InvokeRequired)
                                 {
-                                    Label lbl = _UploadImages.lblUpStatus;
+                                    Label lbl = _dashboard.lblUpStatus;
                                     MethodInvoker act = () =>
                                     {
-                                        _UploadImages.lblUpStatus.Text = "Uploading Last White Page Video....";
-                                        _UploadImages.lblUpStatus.Refresh();
+                                        _dashboard.lblUpStatus.Text = "Uploading Last White Page Video....";
+                                        _dashboard.lblUpStatus.Refresh();
                                         Application.DoEvents();
                                     };
                                     lbl.BeginInvoke(act);
                                 }
                                 else
                                 {
-                                    _UploadImages.lblUpStatus.Text = "Uploading Last White Page Video....";
-                                    _UploadImages.lblUpStatus.Refresh();
+                                    _dashboard.lblUpStatus.Text = "Uploading Last White Page Video....";
+                                    _dashboard.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
                                 FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID = '" + albumID + "'"));
@@ -515,7 +515,7 @@ namespace ZenvaZo
                                 _cmn.UpdateDBLocal("update Uploads set remarks = '" + SqlText(logstr) + "' Where TempAlbumID = '" + System.Convert.ToString(dr["TempAlbumID"]) + "'");
                                 Ftp ftp = new Ftp();
                                 string ErrorMessage = "";
-                                _UploadImages.ConnectFtp(ref ftp, System.Convert.ToString(dr["isclouddata"]), out ErrorMessage, ref _bgWorker0, System.Convert.ToString(dr["WebOrderId"]));
+                                _dashboard.ConnectFtp(ref ftp, System.Convert.ToString(dr["isclouddata"]), out ErrorMessage, ref _bgWorker0, System.Convert.ToString(dr["WebOrderId"]));
                                 ftp.Dispose();
                             }
                         }
@@ -544,7 +544,7 @@ namespace ZenvaZo
             string LastServer = "";
             if (dr != null)
             {
-                if (_UploadImages.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString()))
+                if (_dashboard.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString()))
                 {
                     WorkingalbumID = dr["TempAlbumID"].ToString();
                     WeborderIDs = dr["WebOrderId"].ToString();
@@ -662,7 +662,7 @@ namespace ZenvaZo
                                         _ftp0.Progress -= new EventHandler<ProgressEventArgs>(Ftp0_Progress);
                                         _ftp0.Progress += new EventHandler<ProgressEventArgs>(Ftp0_Progress);
 
-                                        _UploadImages.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
+                                        _dashboard.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
 
 
                                         if (_bgWorker0.CancellationPending)
@@ -745,7 +745,7 @@ namespace ZenvaZo
                                                         allupload = checkComplete(System.Convert.ToString(dr["TempAlbumID"]));
                                                     } while (allupload == false && !_bgWorker0.CancellationPending);
                                                     DelTempRec(System.Convert.ToString(dr["TempAlbumID"]));
-                                                    _UploadImages.NotifyParent(true, System.Convert.ToString(dr["TempAlbumID"]));
+                                                    _dashboard.NotifyParent(true, System.Convert.ToString(dr["TempAlbumID"]));
                                                 }
                                             }
                                             counter1 = counter1 + 50;
@@ -765,7 +765,7 @@ namespace ZenvaZo
                                         }
                                         else
                                         {
-                                            _UploadImages.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]) , out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());
+                                            _dashboard.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]) , out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());
                                         }
                                     }
                                 } while (!(counter1 > 50));                            
@@ -776,7 +776,7 @@ namespace ZenvaZo
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
                                 {
-                                    _UploadImages.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());
+                                    _dashboard.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());
                                 }
                                 if (System.Convert.ToString(dr["isclouddata"]) != LastServer)
                                 {
@@ -795,7 +795,7 @@ namespace ZenvaZo
                                 return;
                             }
                             System.Threading.Thread.Sleep(3000);
-                            _UploadImages.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]) ,out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());                            
+                            _dashboard.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]) ,out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());                            
                         }
                     } while (dr != null);
                 }
@@ -851,7 +851,7 @@ namespace ZenvaZo
                                 allupload = checkComplete(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                             } while (allupload == false && !_bgWorker0.CancellationPending);
                             DelTempRec(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
-                            _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
+                            _dashboard.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                         }
                     }
                     if ((_ftp0 != null))
@@ -879,7 +879,7 @@ namespace ZenvaZo
             string LastServer = "";
             if (dr != null)
             {
-                if (_UploadImages.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString()))
+                if (_dashboard.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString()))
                 {
                     WorkingalbumID = dr["TempAlbumID"].ToString();
                     WeborderIDs = dr["WebOrderId"].ToString();
@@ -999,7 +999,7 @@ namespace ZenvaZo
                                         _ftp1.Progress -= new EventHandler<ProgressEventArgs>(Ftp1_Progress);
                                         _ftp1.Progress += new EventHandler<ProgressEventArgs>(Ftp1_Progress);
                                         
-                                        _UploadImages.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
+                                        _dashboard.updateQueue(System.Convert.ToString(dr["TempAlbumID"]));
                                      
                                         if (_bgWorker1.CancellationPending)
                                         {
@@ -1074,7 +1074,7 @@ namespace ZenvaZo
                                                         allupload = checkComplete(System.Convert.ToString(dr["TempAlbumID"]));                                                    
                                                     } while (allupload == false && !_bgWorker1.CancellationPending);
                                                     DelTempRec(System.Convert.ToString(dr["TempAlbumID"]));
-                                                    _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
+                                                    _dashboard.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                                 }
                                             }
                                             counter1 = counter1 + 50;
@@ -1094,7 +1094,7 @@ namespace ZenvaZo
                                         }
                                         else
                                         {
-                                            _UploadImages.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
+                                            _dashboard.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
                                         }
                                     }
                                 } while (!(counter1 > 50));                            
@@ -1105,7 +1105,7 @@ namespace ZenvaZo
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
                                 {
-                                    _UploadImages.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
+                                    _dashboard.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
                                 }
                                 if (System.Convert.ToString(dr["isclouddata"]) != LastServer)
                                 {
@@ -1124,7 +1124,7 @@ namespace ZenvaZo
                                 return;
                             }
                             System.Threading.Thread.Sleep(3000);
-                            _UploadImages.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
+                            _dashboard.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
                         }
 
                     } while (dr != null);
@@ -1178,7 +1178,7 @@ namespace ZenvaZo
                                 allupload = checkComplete(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                             } while (allupload == false && !_bgWorker1.CancellationPending);
                             DelTempRec(dt.Rows[0]["TempAlbumID"].ToString());
-                            _UploadImages.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
+                            _dashboard.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                         }
                     }
                     if ((_ftp1 != null))
@@ -1419,16 +1419,16 @@ namespace ZenvaZo
             {
                 if (_ftp0.Connected && _ftp0 != null)
                 {
-                    if (!_UploadImages.panelProgress.IsHandleCreated)
+                    if (!_dashboard.panelProgress.IsHandleCreated)
                         return;                                                                           
-                    if (_UploadImages.panelProgress.InvokeRequired)
+                    if (_dashboard.panelProgress.InvokeRequired)
                     {
-                        if (!_UploadImages.panelProgress.IsDisposed && !_UploadImages.IsDisposed)
-                            _UploadImages.panelProgress.BeginInvoke(new MethodInvoker(() => { _UploadImages.doProgress(0, e); }));
+                        if (!_dashboard.panelProgress.IsDisposed && !_dashboard.IsDisposed)
+                            _dashboard.panelProgress.BeginInvoke(new MethodInvoker(() => { _dashboard.doProgress(0, e); }));
                     }
                     else
                     {
-                        _UploadImages.doProgress(0, e);
+                        _dashboard.doProgress(0, e);
                     }
                 }
             }
@@ -1444,16 +1444,16 @@ namespace ZenvaZo
             {
                 if (_ftp1.Connected && _ftp1 != null)
                 {
-                    if (!_UploadImages.panelProgress.IsHandleCreated)
+                    if (!_dashboard.panelProgress.IsHandleCreated)
                         return;
-                    if (_UploadImages.panelProgress.InvokeRequired)
+                    if (_dashboard.panelProgress.InvokeRequired)
                     {
-                        if (!_UploadImages.panelProgress.IsDisposed && !_UploadImages.IsDisposed)
-                            _UploadImages.panelProgress.BeginInvoke(new MethodInvoker(() => { _UploadImages.doProgress(1, e); }));
+                        if (!_dashboard.panelProgress.IsDisposed && !_dashboard.IsDisposed)
+                            _dashboard.panelProgress.BeginInvoke(new MethodInvoker(() => { _dashboard.doProgress(1, e); }));
                     }
                     else
                     {
-                        _UploadImages.doProgress(1, e);
+                        _dashboard.doProgress(1, e);
                     }
                 }
             }
@@ -1493,12 +1493,12 @@ namespace ZenvaZo
             {
                 try
                 {
-                    if (_UploadImages.InvokeRequired)
-                        _UploadImages.Invoke(new MethodInvoker(() => { _UploadImages.updateOrderMessage(TempID); _UploadImages.ShowDashboarDetails(); allupload = true; }));
+                    if (_dashboard.InvokeRequired)
+                        _dashboard.Invoke(new MethodInvoker(() => { _dashboard.updateOrderMessage(TempID); _dashboard.ShowDashboarDetails(); allupload = true; }));
                     else
                     {                        
-                        _UploadImages.updateOrderMessage(TempID);
-                        _UploadImages.ShowDashboarDetails();                        
+                        _dashboard.updateOrderMessage(TempID);
+                        _dashboard.ShowDashboarDetails();                        
                         allupload = true;
                     }
                     //Reinitialize the flags
