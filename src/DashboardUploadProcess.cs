@@ -47,8 +47,8 @@ namespace ZenvaZo
                 //Do nothing
             }
         }
-        public static DataRow ci0 = null;
-        public static DataRow ci1 = null;
+        public static DataRow currentImage0 = null;
+        public static DataRow currentImage1 = null;
         public static bool isInitialize = false;
         // Both upload threads run at once, each on an album of its own: each thread keeps its own
         // album here.
@@ -489,7 +489,7 @@ namespace ZenvaZo
                                                                     Where Im.status = -1 and Im.Id not in (?, ?) order by Im.Id";
                             // An image an earlier run left taken is taken up again, but not one that
                             // the other thread holds now.
-                            dtAlbumImages = _cmn.getDataTableLocal(strSelectQuery, ci0 == null ? 0 : ci0["Id"], ci1 == null ? 0 : ci1["Id"]);
+                            dtAlbumImages = _cmn.getDataTableLocal(strSelectQuery, currentImage0 == null ? 0 : currentImage0["Id"], currentImage1 == null ? 0 : currentImage1["Id"]);
                         }
 
                         if (dtAlbumImages != null && dtAlbumImages.Rows.Count > 0)
@@ -538,7 +538,7 @@ namespace ZenvaZo
         {
             DataRow dr;
             // Taken and held as this thread's image at once, so that the other thread passes it by.
-            lock (ImageLocker) ci0 = dr = this.GetNextImage();
+            lock (ImageLocker) currentImage0 = dr = this.GetNextImage();
 
             int counter = 0;
             string LastServer = "";
@@ -657,7 +657,7 @@ namespace ZenvaZo
                                         }
 
                                         counter1 = counter1 + 1;                                                                 
-                                        ci0 = dr;
+                                        currentImage0 = dr;
                                         // Once on a client: a retry on the same client adds no second handler.
                                         _ftp0.Progress -= new EventHandler<ProgressEventArgs>(Ftp0_Progress);
                                         _ftp0.Progress += new EventHandler<ProgressEventArgs>(Ftp0_Progress);
@@ -771,7 +771,7 @@ namespace ZenvaZo
                                 } while (!(counter1 > 50));                            
                             }
                             var previousValue = dr;
-                            lock (ImageLocker) ci0 = dr = GetNextImage();
+                            lock (ImageLocker) currentImage0 = dr = GetNextImage();
                             if (dr != null)
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
@@ -874,7 +874,7 @@ namespace ZenvaZo
         {
             DataRow dr;
             // Taken and held as this thread's image at once, so that the other thread passes it by.
-            lock (ImageLocker) ci1 = dr = this.GetNextImage();
+            lock (ImageLocker) currentImage1 = dr = this.GetNextImage();
             int counter = 0;
             string LastServer = "";
             if (dr != null)
@@ -994,7 +994,7 @@ namespace ZenvaZo
                                         }
 
                                         counter1 = counter1 + 1;                                   
-                                        ci1 = dr;
+                                        currentImage1 = dr;
                                         // Once on a client: a retry on the same client adds no second handler.
                                         _ftp1.Progress -= new EventHandler<ProgressEventArgs>(Ftp1_Progress);
                                         _ftp1.Progress += new EventHandler<ProgressEventArgs>(Ftp1_Progress);
@@ -1100,7 +1100,7 @@ namespace ZenvaZo
                                 } while (!(counter1 > 50));                            
                             }
                             var previousValue = dr;
-                            lock (ImageLocker) ci1 = dr = GetNextImage();
+                            lock (ImageLocker) currentImage1 = dr = GetNextImage();
                             if (dr != null)
                             {
                                 if (System.Convert.ToString(dr["isclouddata"]) != System.Convert.ToString(previousValue["isclouddata"]))
