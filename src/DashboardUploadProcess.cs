@@ -157,14 +157,14 @@ namespace ZenvaZo
             bool allupload = bgmusic;
             if (_cmn.getOneRecordLocal("Select AlbumBGMusicID from Uploads where TempAlbumID= '" + albumID + "'") == "9")
             {
-                string ErrorMessage = "", uploadDateTime;
+                string serverUsed = "", uploadDateTime;
                 uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0');
                 if (_ftp2 == null)
                 {
                     _ftp2 = new Ftp();
-                    if (_dashboard.ConnectFtp(ref _ftp2, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp2, "Y", out serverUsed, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
@@ -261,14 +261,14 @@ namespace ZenvaZo
             bool allupload = true;
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
-                string ErrorMessage = "", uploadDateTime;
+                string serverUsed = "", uploadDateTime;
                 uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0'); 
                 if (_ftp3 == null)
                 {
                     _ftp3 = new Ftp();
-                    if (_dashboard.ConnectFtp(ref _ftp3, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp3, "Y", out serverUsed, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
@@ -348,14 +348,14 @@ namespace ZenvaZo
             }
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
-                string ErrorMessage = "", uploadDateTime;
+                string serverUsed = "", uploadDateTime;
                 uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0');
                 if (_ftp4 == null)
                 {
                     _ftp4 = new Ftp();
-                    if (_dashboard.ConnectFtp(ref _ftp4, "Y", out ErrorMessage, ref _bgWorker2, WeborderIDs))
+                    if (_dashboard.ConnectFtp(ref _ftp4, "Y", out serverUsed, ref _bgWorker2, WeborderIDs))
                     {
                         try
                         {
@@ -514,8 +514,8 @@ namespace ZenvaZo
                                 }
                                 _cmn.UpdateDBLocal("update Uploads set remarks = '" + SqlText(logstr) + "' Where TempAlbumID = '" + System.Convert.ToString(dr["TempAlbumID"]) + "'");
                                 Ftp ftp = new Ftp();
-                                string ErrorMessage = "";
-                                _dashboard.ConnectFtp(ref ftp, System.Convert.ToString(dr["isclouddata"]), out ErrorMessage, ref _bgWorker0, System.Convert.ToString(dr["WebOrderId"]));
+                                string serverUsed = "";
+                                _dashboard.ConnectFtp(ref ftp, System.Convert.ToString(dr["isclouddata"]), out serverUsed, ref _bgWorker0, System.Convert.ToString(dr["WebOrderId"]));
                                 ftp.Dispose();
                             }
                         }
