@@ -187,9 +187,9 @@ namespace ZenvaZo
                                     _dashboard.lblUpStatus.Refresh();
                                     Application.DoEvents();
                                 }
-                                FileInfo wpPathInfo = new FileInfo(_cmn.getOneRecordLocal("Select SoundFilePath from Uploads where TempAlbumID = '" + albumID + "'"));
+                                FileInfo soundFileInfo = new FileInfo(_cmn.getOneRecordLocal("Select SoundFilePath from Uploads where TempAlbumID = '" + albumID + "'"));
                                 // Sent when it is not on the server in full, as after a failed try.
-                                if (!_ftp2.FileExists(WorkingFolderPath + "/" + albumID + ".mp3") || _ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < wpPathInfo.Length)
+                                if (!_ftp2.FileExists(WorkingFolderPath + "/" + albumID + ".mp3") || _ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < soundFileInfo.Length)
                                 {
                                     isBGSoundUploading = true;
                                     do
@@ -198,20 +198,20 @@ namespace ZenvaZo
                                         {
                                             _ftp2.DeleteFile(WorkingFolderPath + "/" + albumID + ".mp3");
                                         }
-                                        _ftp2.Upload(WorkingFolderPath + "/" + albumID + ".mp3", wpPathInfo.FullName);
-                                    } while (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < wpPathInfo.Length);
+                                        _ftp2.Upload(WorkingFolderPath + "/" + albumID + ".mp3", soundFileInfo.FullName);
+                                    } while (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") < soundFileInfo.Length);
                                 }
 
                                 // The service is told of it, also when an earlier try sent the file but failed here.
-                                if (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") >= wpPathInfo.Length)
+                                if (_ftp2.GetFileSize(WorkingFolderPath + "/" + albumID + ".mp3") >= soundFileInfo.Length)
                                 {
-                                    string wp = "http:\\\\" + Common.WorkingServer.ToString() + "\\" + WorkingFolderPath + "\\" + albumID + ".mp3";
-                                    wp = wp.Replace('\\', '/');
+                                    string soundUrl = "http:\\\\" + Common.WorkingServer.ToString() + "\\" + WorkingFolderPath + "\\" + albumID + ".mp3";
+                                    soundUrl = soundUrl.Replace('\\', '/');
                                     ShowMessage sm = new ShowMessage();
                                     do
                                     {
                                         System.Net.ServicePointManager.Expect100Continue = false;
-                                        sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumSound(albumID + ".mp3", wp, albumID));
+                                        sm = JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumSound(albumID + ".mp3", soundUrl, albumID));
                                         if (!sm.InfoMessage.Equals("true"))
                                         {
                                             _cmn.AddLog("Background Music Upload", "BG Music Error");
