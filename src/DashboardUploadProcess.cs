@@ -709,8 +709,8 @@ namespace ZenvaZo
                                                 int fr = System.Convert.ToInt32(dt.Rows[0]["Files_Recieved"]);
                                                 TotalValidity = System.Convert.ToInt32(dt.Rows[0]["ValidForDays"]);
 
-                                                int weborderid1 = 0;
-                                                if (int.TryParse(System.Convert.ToString(dr["weborderId"]), out weborderid1))
+                                                int webOrderId = 0;
+                                                if (int.TryParse(System.Convert.ToString(dr["weborderId"]), out webOrderId))
                                                 {
                                                     if (fu == fr)
                                                     {
@@ -722,9 +722,9 @@ namespace ZenvaZo
                                                             DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
                                                             datetozip = datetozip.AddDays(TotalValidity);
                                                             string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
-                                                            JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, weborderid1));
+                                                            JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(weborderid1));
+                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
                                                             try
                                                             {
                                                                 sendSms(dr["TempAlbumID"].ToString());
@@ -821,8 +821,8 @@ namespace ZenvaZo
                         int fr = System.Convert.ToInt32(dt.Rows[0]["Files_Recieved"]);
                         TotalValidity = System.Convert.ToInt32(dt.Rows[0]["ValidForDays"]);
 
-                        int weborderid1 = 0;
-                        if (int.TryParse(System.Convert.ToString(dt.Rows[0]["weborderId"]), out weborderid1))
+                        int webOrderId = 0;
+                        if (int.TryParse(System.Convert.ToString(dt.Rows[0]["weborderId"]), out webOrderId))
                         {
                             if (fu >= fr)
                             {
@@ -834,9 +834,9 @@ namespace ZenvaZo
                                     datetozip = datetozip.AddDays(TotalValidity);
                                     string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
                                     System.Net.ServicePointManager.Expect100Continue = false;
-                                    JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, weborderid1));
+                                    JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(weborderid1));
+                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
                                     sendSms(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                 }
                             }
@@ -1038,8 +1038,8 @@ namespace ZenvaZo
                                                 int fr = System.Convert.ToInt32(dt.Rows[0]["Files_Recieved"]);
                                                 TotalValidity = System.Convert.ToInt32(dt.Rows[0]["ValidForDays"]);
 
-                                                int weborderid1 = 0;
-                                                if (int.TryParse(System.Convert.ToString(dr["weborderId"]), out weborderid1))
+                                                int webOrderId = 0;
+                                                if (int.TryParse(System.Convert.ToString(dr["weborderId"]), out webOrderId))
                                                 {
                                                     if (fu == fr)
                                                     {
@@ -1051,9 +1051,9 @@ namespace ZenvaZo
                                                             datetozip = datetozip.AddDays(TotalValidity);
                                                             string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
                                                             System.Net.ServicePointManager.Expect100Continue = false;
-                                                            JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, weborderid1));
+                                                            JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(weborderid1));
+                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
                                                             try
                                                             {
                                                                 sendSms(System.Convert.ToString(dr["TempAlbumID"]));
@@ -1149,8 +1149,8 @@ namespace ZenvaZo
                         int fr = System.Convert.ToInt32(dt.Rows[0]["Files_Recieved"]);
                         TotalValidity = System.Convert.ToInt32(dt.Rows[0]["ValidForDays"]);
 
-                        int weborderid1 = 0;
-                        if (int.TryParse(System.Convert.ToString(dt.Rows[0]["weborderId"]), out weborderid1))
+                        int webOrderId = 0;
+                        if (int.TryParse(System.Convert.ToString(dt.Rows[0]["weborderId"]), out webOrderId))
                         {
                             if (fu >= fr)
                             {
@@ -1161,9 +1161,9 @@ namespace ZenvaZo
                                     DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
                                     datetozip = datetozip.AddDays(TotalValidity);
                                     string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
-                                    JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, weborderid1));
+                                    JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(weborderid1));
+                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
                                     sendSms(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                 }
                             }
@@ -1231,11 +1231,11 @@ namespace ZenvaZo
 
                     string ablumUrl = DomainName + "/" + AppName;
                     // If the party has its own website, it overrides the domain name
-                    string pid1 = _cmn.getOneRecordLocal("select  partyid from uploads where Album_ID='" + SqlText(gaism.AlbumId) + "'");
-                    string id = _cmn.getOneRecordLocal("select  Party_Website from party where id=" + pid1);
-                    if (!string.IsNullOrEmpty(id) && id != "NA")
+                    string partyId = _cmn.getOneRecordLocal("select  partyid from uploads where Album_ID='" + SqlText(gaism.AlbumId) + "'");
+                    string partyWebsite = _cmn.getOneRecordLocal("select  Party_Website from party where id=" + partyId);
+                    if (!string.IsNullOrEmpty(partyWebsite) && partyWebsite != "NA")
                     {
-                        ablumUrl = id;
+                        ablumUrl = partyWebsite;
                     }
 
                     System.Net.ServicePointManager.Expect100Continue = false;
