@@ -719,9 +719,9 @@ namespace ZenvaZo
                                                         using (GetCurrentDateTimeModel gcdm = JsonConvert.DeserializeObject<GetCurrentDateTimeModel>(aws.GetCurrentDateTimeDetails()))
                                                         {
                                                             System.Net.ServicePointManager.Expect100Continue = false;
-                                                            DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
-                                                            datetozip = datetozip.AddDays(TotalValidity);
-                                                            string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
+                                                            DateTime validTillDate = System.Convert.ToDateTime(gcdm.CurrentDateTime);
+                                                            validTillDate = validTillDate.AddDays(TotalValidity);
+                                                            string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                                             JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
                                                             _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
@@ -830,9 +830,9 @@ namespace ZenvaZo
                                 System.Net.ServicePointManager.Expect100Continue = false;
                                 using (GetCurrentDateTimeModel gcdm = JsonConvert.DeserializeObject<GetCurrentDateTimeModel>(aws.GetCurrentDateTimeDetails()))
                                 {
-                                    DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
-                                    datetozip = datetozip.AddDays(TotalValidity);
-                                    string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
+                                    DateTime validTillDate = System.Convert.ToDateTime(gcdm.CurrentDateTime);
+                                    validTillDate = validTillDate.AddDays(TotalValidity);
+                                    string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     System.Net.ServicePointManager.Expect100Continue = false;
                                     JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
@@ -1047,9 +1047,9 @@ namespace ZenvaZo
                                                         System.Net.ServicePointManager.Expect100Continue = false;
                                                         using (GetCurrentDateTimeModel gcdm = JsonConvert.DeserializeObject<GetCurrentDateTimeModel>(aws.GetCurrentDateTimeDetails()))
                                                         {
-                                                            DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
-                                                            datetozip = datetozip.AddDays(TotalValidity);
-                                                            string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
+                                                            DateTime validTillDate = System.Convert.ToDateTime(gcdm.CurrentDateTime);
+                                                            validTillDate = validTillDate.AddDays(TotalValidity);
+                                                            string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                                             System.Net.ServicePointManager.Expect100Continue = false;
                                                             JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
@@ -1158,9 +1158,9 @@ namespace ZenvaZo
                                 System.Net.ServicePointManager.Expect100Continue = false;
                                 using (GetCurrentDateTimeModel gcdm = JsonConvert.DeserializeObject<GetCurrentDateTimeModel>(aws.GetCurrentDateTimeDetails()))
                                 {
-                                    DateTime datetozip = System.Convert.ToDateTime(gcdm.CurrentDateTime);
-                                    datetozip = datetozip.AddDays(TotalValidity);
-                                    string vt = datetozip.ToString("yyyy-MM-dd HH:mm:ss");
+                                    DateTime validTillDate = System.Convert.ToDateTime(gcdm.CurrentDateTime);
+                                    validTillDate = validTillDate.AddDays(TotalValidity);
+                                    string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
                                     _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
