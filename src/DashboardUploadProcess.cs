@@ -645,7 +645,7 @@ namespace ZenvaZo
                                     _ftp0.CreateAllFolders(filepath);
                                 }
                            
-                                int counter1 = 0;
+                                int tries = 0;
                                 do
                                 {
                                     try
@@ -656,7 +656,7 @@ namespace ZenvaZo
                                             return;
                                         }
 
-                                        counter1 = counter1 + 1;                                                                 
+                                        tries = tries + 1;                                                                 
                                         currentImage0 = dr;
                                         // Once on a client: a retry on the same client adds no second handler.
                                         _ftp0.Progress -= new EventHandler<ProgressEventArgs>(Ftp0_Progress);
@@ -748,7 +748,7 @@ namespace ZenvaZo
                                                     _dashboard.NotifyParent(true, System.Convert.ToString(dr["TempAlbumID"]));
                                                 }
                                             }
-                                            counter1 = counter1 + 50;
+                                            tries = tries + 50;
                                         }
                                     }
                                     catch (Exception ex)
@@ -759,7 +759,7 @@ namespace ZenvaZo
                                         }
 
                                         _cmn.AddLog("The counter value for Ftp0 = " + 50, ex.ToString());
-                                        if ((counter1 >= 50))
+                                        if ((tries >= 50))
                                         {
                                             _cmn.UpdateDBLocal("update imageuploaded set status = 0 where id = " + System.Convert.ToInt32(dr["Id"]));
                                         }
@@ -768,7 +768,7 @@ namespace ZenvaZo
                                             _dashboard.ConnectFtp(ref _ftp0, System.Convert.ToString(dr["isclouddata"]) , out LastServer, ref _bgWorker0, dr["WebOrderId"].ToString());
                                         }
                                     }
-                                } while (!(counter1 > 50));                            
+                                } while (!(tries > 50));                            
                             }
                             var previousValue = dr;
                             lock (ImageLocker) currentImage0 = dr = GetNextImage();
@@ -982,7 +982,7 @@ namespace ZenvaZo
                                     _ftp1.CreateAllFolders(filepath);
                                 }
                          
-                                int counter1 = 0;
+                                int tries = 0;
 
                                 do
                                 {
@@ -993,7 +993,7 @@ namespace ZenvaZo
                                             return;
                                         }
 
-                                        counter1 = counter1 + 1;                                   
+                                        tries = tries + 1;                                   
                                         currentImage1 = dr;
                                         // Once on a client: a retry on the same client adds no second handler.
                                         _ftp1.Progress -= new EventHandler<ProgressEventArgs>(Ftp1_Progress);
@@ -1077,7 +1077,7 @@ namespace ZenvaZo
                                                     _dashboard.NotifyParent(true, System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                                 }
                                             }
-                                            counter1 = counter1 + 50;
+                                            tries = tries + 50;
                                         }
                                     }
                                     catch (Exception ex)
@@ -1088,7 +1088,7 @@ namespace ZenvaZo
                                         }
 
                                         _cmn.AddLog("The counter value for Ftp1 = " + 50, ex.ToString());
-                                        if ((counter1 >= 50))
+                                        if ((tries >= 50))
                                         {
                                             _cmn.UpdateDBLocal("update imageuploaded set  status = 0 where id = " + System.Convert.ToInt32(dr["Id"]));
                                         }
@@ -1097,7 +1097,7 @@ namespace ZenvaZo
                                             _dashboard.ConnectFtp(ref _ftp1, System.Convert.ToString(dr["isclouddata"]), out LastServer, ref _bgWorker1, dr["WebOrderId"].ToString());
                                         }
                                     }
-                                } while (!(counter1 > 50));                            
+                                } while (!(tries > 50));                            
                             }
                             var previousValue = dr;
                             lock (ImageLocker) currentImage1 = dr = GetNextImage();
