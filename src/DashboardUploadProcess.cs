@@ -158,7 +158,7 @@ namespace ZenvaZo
             if (_cmn.getOneRecordLocal("Select AlbumBGMusicID from Uploads where TempAlbumID= '" + albumID + "'") == "9")
             {
                 string serverUsed = "", uploadDateTime;
-                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
+                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + albumID + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0');
                 if (_ftp2 == null)
@@ -262,7 +262,7 @@ namespace ZenvaZo
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select FirstWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
                 string serverUsed = "", uploadDateTime;
-                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
+                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + albumID + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0'); 
                 if (_ftp3 == null)
@@ -349,7 +349,7 @@ namespace ZenvaZo
             if (!string.IsNullOrEmpty(_cmn.getOneRecordLocal("Select LastWPVideo from Uploads where TempAlbumID= '" + albumID + "'")))
             {
                 string serverUsed = "", uploadDateTime;
-                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + System.Convert.ToString(albumID) + "'");
+                uploadDateTime = _cmn.getOneRecordLocal("select Album_UploadDate from uploads where album_id='" + albumID + "'");
                 string newPath = "Albums\\" + GetCompanyFolderName() + "\\" + System.Convert.ToDateTime(uploadDateTime).Year.ToString().PadLeft(4, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Month.ToString().PadLeft(2, '0') + "\\" + System.Convert.ToDateTime(uploadDateTime).Day.ToString().PadLeft(2, '0');
                 WorkingFolderPath = newPath + "\\" + albumID.PadLeft(10, '0');
                 if (_ftp4 == null)
@@ -724,7 +724,7 @@ namespace ZenvaZo
                                                             string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                                             JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
+                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + webOrderId);
                                                             try
                                                             {
                                                                 sendSms(dr["TempAlbumID"].ToString());
@@ -836,7 +836,7 @@ namespace ZenvaZo
                                     System.Net.ServicePointManager.Expect100Continue = false;
                                     JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
+                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + webOrderId);
                                     sendSms(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                 }
                             }
@@ -1053,7 +1053,7 @@ namespace ZenvaZo
                                                             System.Net.ServicePointManager.Expect100Continue = false;
                                                             JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
+                                                            _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + webOrderId);
                                                             try
                                                             {
                                                                 sendSms(System.Convert.ToString(dr["TempAlbumID"]));
@@ -1163,7 +1163,7 @@ namespace ZenvaZo
                                     string vt = validTillDate.ToString("yyyy-MM-dd HH:mm:ss");
                                     JsonConvert.DeserializeObject<ShowMessage>(aws.UpdateAlbumEndDT(gcdm.CurrentDateTime, vt, fu, webOrderId));
 
-                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + System.Convert.ToInt32(webOrderId));
+                                    _cmn.UpdateDBLocal("update uploads set AlbumUploadCompleteDt='" + gcdm.CurrentDateTime + "',ValidTillDate='" + vt + "' where WebOrderId=" + webOrderId);
                                     sendSms(System.Convert.ToString(dt.Rows[0]["TempAlbumID"]));
                                 }
                             }
@@ -1218,7 +1218,7 @@ namespace ZenvaZo
                     string   companyNumber = gaism.CompanyNo,
                                     partyMobileNumber = gaism.PartyNo,
                                     AlternatePartyNo = gaism.SmsNo,
-                                    PartyName = gaism.PartyName.Split(' ')[0].ToString(),      
+                                    PartyName = gaism.PartyName.Split(' ')[0],      
                                     JobId = gaism.JobNo,            
                                     AlbumId = gaism.AlbumId,
                                     AlbumName = gaism.AlbumName, DomainName = gaism.DomainName, sharingdomainname = gaism.SharingDomainName, AppName = gaism.AppName;
