@@ -1298,7 +1298,7 @@ namespace ZenvaZo
                                         if (sm.InfoMessage.ToUpper().Equals("SUCCESS"))
                                             _cmn.UpdateDBLocal("update uploads set SmsSentStatus='N',SmsScheduled_DateTime='" + SqlText(ScheduleDate) + "' where Album_ID='" + SqlText(AlbumId) + "'");
                                     }
-                                };;
+                                }
                             }
                         }
                         else
@@ -1310,7 +1310,7 @@ namespace ZenvaZo
                                     _cmn.UpdateDBLocal("update uploads set SmsSentStatus='N',SmsScheduled_DateTime=NULL where Album_ID='" + SqlText(AlbumId) + "'");
                             }
                         }
-                    };
+                    }
                 }//album id wise sms null
             }//try
             catch (Exception ex)
