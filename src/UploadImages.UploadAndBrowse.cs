@@ -260,6 +260,7 @@ namespace ZenvaZo
                 }
                 if (dr == DialogResult.Yes)
                 {
+                    if (backgroundWorker1 != null && backgroundWorker1.IsBusy) backgroundWorker1.CancelAsync();
 
                     // Image rows are deleted before the remark is updated, and the remark gets a
                     // fixed suffix after the user's text.
